@@ -1,0 +1,56 @@
+using System;
+using System.Reflection;
+
+public class Main1
+{
+    public static int testLimit = 2500;
+
+    public void test11()
+    {
+        Console.WriteLine("Begin method test 11: Deleting non dynamic methods from a class");
+
+        TestBed testBed = new TestBed();
+
+        double initialTime = 0.0f;
+        double endTime = 0.0f;
+        double totalTime = 0.0f;
+
+        MethodInfo method = null;
+        object[] param;
+        int i;
+        string methodSignature;
+
+        param = new object[] { 3 };
+
+        
+        // Each pass removes a distinct method "met0" through "met2499", so Holder must declare all
+        // of them.
+        for (i = 0; i < testLimit; i++)
+        {
+            method = typeof(Holder).GetMethod("met" + i);
+            methodSignature = NativeStructural.createSignatureFor(method);
+        
+            // Only the removal is timed; looking up the method and building its signature stay
+            // outside the window. Time of day resets at midnight, so a run crossing it would add a
+            // large negative span.
+            initialTime = DateTime.Now.TimeOfDay.TotalMilliseconds;
+        
+            NativeStructural.removeMethod((object)typeof(Holder), methodSignature);
+
+            endTime = DateTime.Now.TimeOfDay.TotalMilliseconds;
+            totalTime += (endTime - initialTime);
+        }
+
+        Console.WriteLine("Elapsed time = " + totalTime);
+  } // End test11
+
+    public static int Main(string[] args)
+    {
+        Main1 test = new Main1();
+
+        try { test.test11(); }
+        catch (Exception e) { Console.WriteLine((Object)e); return -1; }
+
+        return 0;
+    }
+} // End Main1

@@ -1,0 +1,11 @@
+/// <summary>
+/// Holds two integer coordinates, with a getter and setter for each.
+/// </summary>
+public class Point {
+    public int x;
+    public int y;
+    public int getX() => x;
+    public void setX(int nX) => x = nX;
+    public int getY() => y;
+    public void setY(int nY) => y = nY;
+}
