@@ -3,7 +3,7 @@
  */
 using System;
 using System.Reflection;
-using System.Reflection.NativeStructural;
+using static System.Reflection.NativeStructural;
 
 class TestSetSuperFinal
 {
