@@ -1,5 +1,5 @@
 /// <summary>
-/// The class has one int field and 2,500 public methods, metb0 through metb2499. The suffixes run
+/// The class has one field and 2,500 public methods, met0 through met2499. The suffixes run
 /// without gaps, so the method count is the last suffix plus one: 2499 + 1 = 2500. Every method has
 /// the same signature and body, so any one can stand in for another at runtime; only the name
 /// differs.
@@ -7,10024 +7,10024 @@
 public class TestBed
 {
   /// <summary>
-  /// Every metb method writes this one field and nothing else, so it only ever holds the argument
-  /// of the most recent call, whichever method made it. Example: metb5(7) followed by metb2400(3)
-  /// leaves att at 3, and nothing records that metb5 was called. The initializer of 0 equals the
-  /// default for int and runs before the constructor body. Because the field is public, compiled
+  /// Every met method writes this one field and nothing else, so it only ever holds the argument
+  /// of the most recent call, whichever method made it. Example: met5(7) followed by met2400(3)
+  /// leaves att at 3, and nothing records that met5 was called. The initializer stores a boxed 0
+  /// and runs before the constructor body. Because the field is public, compiled
   /// callers access it directly, so turning it into a property changes the binary interface and
   /// those callers must be rebuilt.
   /// </summary>
-  public int att=0;
+  public object att=0;
 
   /// <summary>
-  /// Any int is accepted, including zero, negatives, int.MinValue and int.MaxValue. There is no
+  /// Any argument is accepted: an int such as 3 arrives boxed, a Point as itself. There is no
   /// check, no clamping and no arithmetic, so no input can overflow or throw. Calling it twice with
   /// the same value leaves att unchanged.
   /// </summary>
-  public void metb0(int par) {
-    // Reads and writes of an aligned 32-bit int are atomic in the CLR, so a concurrent reader sees
+  public void met0(object par) {
+    // Reads and writes of an object reference are atomic in the CLR, so a concurrent reader sees
     // either the old or the new value, never a mix. Nothing here orders calls made from different
     // threads, so the value that remains is the one from the last write to land.
     att = par;
   }
    
-  public void metb1(int par) {
+  public void met1(object par) {
     att = par;
   }
    
-  public void metb2(int par) {
+  public void met2(object par) {
     att = par;
   }
    
-  public void metb3(int par) {
+  public void met3(object par) {
     att = par;
   }
    
-  public void metb4(int par) {
+  public void met4(object par) {
     att = par;
   }
    
-  public void metb5(int par) {
+  public void met5(object par) {
     att = par;
   }
    
-  public void metb6(int par) {
+  public void met6(object par) {
     att = par;
   }
    
-  public void metb7(int par) {
+  public void met7(object par) {
     att = par;
   }
    
-  public void metb8(int par) {
+  public void met8(object par) {
     att = par;
   }
    
-  public void metb9(int par) {
+  public void met9(object par) {
     att = par;
   }
    
-  public void metb10(int par) {
+  public void met10(object par) {
     att = par;
   }
    
-  public void metb11(int par) {
+  public void met11(object par) {
     att = par;
   }
    
-  public void metb12(int par) {
+  public void met12(object par) {
     att = par;
   }
    
-  public void metb13(int par) {
+  public void met13(object par) {
     att = par;
   }
    
-  public void metb14(int par) {
+  public void met14(object par) {
     att = par;
   }
    
-  public void metb15(int par) {
+  public void met15(object par) {
     att = par;
   }
    
-  public void metb16(int par) {
+  public void met16(object par) {
     att = par;
   }
    
-  public void metb17(int par) {
+  public void met17(object par) {
     att = par;
   }
    
-  public void metb18(int par) {
+  public void met18(object par) {
     att = par;
   }
    
-  public void metb19(int par) {
+  public void met19(object par) {
     att = par;
   }
    
-  public void metb20(int par) {
+  public void met20(object par) {
     att = par;
   }
    
-  public void metb21(int par) {
+  public void met21(object par) {
     att = par;
   }
    
-  public void metb22(int par) {
+  public void met22(object par) {
     att = par;
   }
    
-  public void metb23(int par) {
+  public void met23(object par) {
     att = par;
   }
    
-  public void metb24(int par) {
+  public void met24(object par) {
     att = par;
   }
    
-  public void metb25(int par) {
+  public void met25(object par) {
     att = par;
   }
    
-  public void metb26(int par) {
+  public void met26(object par) {
     att = par;
   }
    
-  public void metb27(int par) {
+  public void met27(object par) {
     att = par;
   }
    
-  public void metb28(int par) {
+  public void met28(object par) {
     att = par;
   }
    
-  public void metb29(int par) {
+  public void met29(object par) {
     att = par;
   }
    
-  public void metb30(int par) {
+  public void met30(object par) {
     att = par;
   }
    
-  public void metb31(int par) {
+  public void met31(object par) {
     att = par;
   }
    
-  public void metb32(int par) {
+  public void met32(object par) {
     att = par;
   }
    
-  public void metb33(int par) {
+  public void met33(object par) {
     att = par;
   }
    
-  public void metb34(int par) {
+  public void met34(object par) {
     att = par;
   }
    
-  public void metb35(int par) {
+  public void met35(object par) {
     att = par;
   }
    
-  public void metb36(int par) {
+  public void met36(object par) {
     att = par;
   }
    
-  public void metb37(int par) {
+  public void met37(object par) {
     att = par;
   }
    
-  public void metb38(int par) {
+  public void met38(object par) {
     att = par;
   }
    
-  public void metb39(int par) {
+  public void met39(object par) {
     att = par;
   }
    
-  public void metb40(int par) {
+  public void met40(object par) {
     att = par;
   }
    
-  public void metb41(int par) {
+  public void met41(object par) {
     att = par;
   }
    
-  public void metb42(int par) {
+  public void met42(object par) {
     att = par;
   }
    
-  public void metb43(int par) {
+  public void met43(object par) {
     att = par;
   }
    
-  public void metb44(int par) {
+  public void met44(object par) {
     att = par;
   }
    
-  public void metb45(int par) {
+  public void met45(object par) {
     att = par;
   }
    
-  public void metb46(int par) {
+  public void met46(object par) {
     att = par;
   }
    
-  public void metb47(int par) {
+  public void met47(object par) {
     att = par;
   }
    
-  public void metb48(int par) {
+  public void met48(object par) {
     att = par;
   }
    
-  public void metb49(int par) {
+  public void met49(object par) {
     att = par;
   }
    
-  public void metb50(int par) {
+  public void met50(object par) {
     att = par;
   }
    
-  public void metb51(int par) {
+  public void met51(object par) {
     att = par;
   }
    
-  public void metb52(int par) {
+  public void met52(object par) {
     att = par;
   }
    
-  public void metb53(int par) {
+  public void met53(object par) {
     att = par;
   }
    
-  public void metb54(int par) {
+  public void met54(object par) {
     att = par;
   }
    
-  public void metb55(int par) {
+  public void met55(object par) {
     att = par;
   }
    
-  public void metb56(int par) {
+  public void met56(object par) {
     att = par;
   }
    
-  public void metb57(int par) {
+  public void met57(object par) {
     att = par;
   }
    
-  public void metb58(int par) {
+  public void met58(object par) {
     att = par;
   }
    
-  public void metb59(int par) {
+  public void met59(object par) {
     att = par;
   }
    
-  public void metb60(int par) {
+  public void met60(object par) {
     att = par;
   }
    
-  public void metb61(int par) {
+  public void met61(object par) {
     att = par;
   }
    
-  public void metb62(int par) {
+  public void met62(object par) {
     att = par;
   }
    
-  public void metb63(int par) {
+  public void met63(object par) {
     att = par;
   }
    
-  public void metb64(int par) {
+  public void met64(object par) {
     att = par;
   }
    
-  public void metb65(int par) {
+  public void met65(object par) {
     att = par;
   }
    
-  public void metb66(int par) {
+  public void met66(object par) {
     att = par;
   }
    
-  public void metb67(int par) {
+  public void met67(object par) {
     att = par;
   }
    
-  public void metb68(int par) {
+  public void met68(object par) {
     att = par;
   }
    
-  public void metb69(int par) {
+  public void met69(object par) {
     att = par;
   }
    
-  public void metb70(int par) {
+  public void met70(object par) {
     att = par;
   }
    
-  public void metb71(int par) {
+  public void met71(object par) {
     att = par;
   }
    
-  public void metb72(int par) {
+  public void met72(object par) {
     att = par;
   }
    
-  public void metb73(int par) {
+  public void met73(object par) {
     att = par;
   }
    
-  public void metb74(int par) {
+  public void met74(object par) {
     att = par;
   }
    
-  public void metb75(int par) {
+  public void met75(object par) {
     att = par;
   }
    
-  public void metb76(int par) {
+  public void met76(object par) {
     att = par;
   }
    
-  public void metb77(int par) {
+  public void met77(object par) {
     att = par;
   }
    
-  public void metb78(int par) {
+  public void met78(object par) {
     att = par;
   }
    
-  public void metb79(int par) {
+  public void met79(object par) {
     att = par;
   }
    
-  public void metb80(int par) {
+  public void met80(object par) {
     att = par;
   }
    
-  public void metb81(int par) {
+  public void met81(object par) {
     att = par;
   }
    
-  public void metb82(int par) {
+  public void met82(object par) {
     att = par;
   }
    
-  public void metb83(int par) {
+  public void met83(object par) {
     att = par;
   }
    
-  public void metb84(int par) {
+  public void met84(object par) {
     att = par;
   }
    
-  public void metb85(int par) {
+  public void met85(object par) {
     att = par;
   }
    
-  public void metb86(int par) {
+  public void met86(object par) {
     att = par;
   }
    
-  public void metb87(int par) {
+  public void met87(object par) {
     att = par;
   }
    
-  public void metb88(int par) {
+  public void met88(object par) {
     att = par;
   }
    
-  public void metb89(int par) {
+  public void met89(object par) {
     att = par;
   }
    
-  public void metb90(int par) {
+  public void met90(object par) {
     att = par;
   }
    
-  public void metb91(int par) {
+  public void met91(object par) {
     att = par;
   }
    
-  public void metb92(int par) {
+  public void met92(object par) {
     att = par;
   }
    
-  public void metb93(int par) {
+  public void met93(object par) {
     att = par;
   }
    
-  public void metb94(int par) {
+  public void met94(object par) {
     att = par;
   }
    
-  public void metb95(int par) {
+  public void met95(object par) {
     att = par;
   }
    
-  public void metb96(int par) {
+  public void met96(object par) {
     att = par;
   }
    
-  public void metb97(int par) {
+  public void met97(object par) {
     att = par;
   }
    
-  public void metb98(int par) {
+  public void met98(object par) {
     att = par;
   }
    
-  public void metb99(int par) {
+  public void met99(object par) {
     att = par;
   }
    
-  public void metb100(int par) {
+  public void met100(object par) {
     att = par;
   }
    
-  public void metb101(int par) {
+  public void met101(object par) {
     att = par;
   }
    
-  public void metb102(int par) {
+  public void met102(object par) {
     att = par;
   }
    
-  public void metb103(int par) {
+  public void met103(object par) {
     att = par;
   }
    
-  public void metb104(int par) {
+  public void met104(object par) {
     att = par;
   }
    
-  public void metb105(int par) {
+  public void met105(object par) {
     att = par;
   }
    
-  public void metb106(int par) {
+  public void met106(object par) {
     att = par;
   }
    
-  public void metb107(int par) {
+  public void met107(object par) {
     att = par;
   }
    
-  public void metb108(int par) {
+  public void met108(object par) {
     att = par;
   }
    
-  public void metb109(int par) {
+  public void met109(object par) {
     att = par;
   }
    
-  public void metb110(int par) {
+  public void met110(object par) {
     att = par;
   }
    
-  public void metb111(int par) {
+  public void met111(object par) {
     att = par;
   }
    
-  public void metb112(int par) {
+  public void met112(object par) {
     att = par;
   }
    
-  public void metb113(int par) {
+  public void met113(object par) {
     att = par;
   }
    
-  public void metb114(int par) {
+  public void met114(object par) {
     att = par;
   }
    
-  public void metb115(int par) {
+  public void met115(object par) {
     att = par;
   }
    
-  public void metb116(int par) {
+  public void met116(object par) {
     att = par;
   }
    
-  public void metb117(int par) {
+  public void met117(object par) {
     att = par;
   }
    
-  public void metb118(int par) {
+  public void met118(object par) {
     att = par;
   }
    
-  public void metb119(int par) {
+  public void met119(object par) {
     att = par;
   }
    
-  public void metb120(int par) {
+  public void met120(object par) {
     att = par;
   }
    
-  public void metb121(int par) {
+  public void met121(object par) {
     att = par;
   }
    
-  public void metb122(int par) {
+  public void met122(object par) {
     att = par;
   }
    
-  public void metb123(int par) {
+  public void met123(object par) {
     att = par;
   }
    
-  public void metb124(int par) {
+  public void met124(object par) {
     att = par;
   }
    
-  public void metb125(int par) {
+  public void met125(object par) {
     att = par;
   }
    
-  public void metb126(int par) {
+  public void met126(object par) {
     att = par;
   }
    
-  public void metb127(int par) {
+  public void met127(object par) {
     att = par;
   }
    
-  public void metb128(int par) {
+  public void met128(object par) {
     att = par;
   }
    
-  public void metb129(int par) {
+  public void met129(object par) {
     att = par;
   }
    
-  public void metb130(int par) {
+  public void met130(object par) {
     att = par;
   }
    
-  public void metb131(int par) {
+  public void met131(object par) {
     att = par;
   }
    
-  public void metb132(int par) {
+  public void met132(object par) {
     att = par;
   }
    
-  public void metb133(int par) {
+  public void met133(object par) {
     att = par;
   }
    
-  public void metb134(int par) {
+  public void met134(object par) {
     att = par;
   }
    
-  public void metb135(int par) {
+  public void met135(object par) {
     att = par;
   }
    
-  public void metb136(int par) {
+  public void met136(object par) {
     att = par;
   }
    
-  public void metb137(int par) {
+  public void met137(object par) {
     att = par;
   }
    
-  public void metb138(int par) {
+  public void met138(object par) {
     att = par;
   }
    
-  public void metb139(int par) {
+  public void met139(object par) {
     att = par;
   }
    
-  public void metb140(int par) {
+  public void met140(object par) {
     att = par;
   }
    
-  public void metb141(int par) {
+  public void met141(object par) {
     att = par;
   }
    
-  public void metb142(int par) {
+  public void met142(object par) {
     att = par;
   }
    
-  public void metb143(int par) {
+  public void met143(object par) {
     att = par;
   }
    
-  public void metb144(int par) {
+  public void met144(object par) {
     att = par;
   }
    
-  public void metb145(int par) {
+  public void met145(object par) {
     att = par;
   }
    
-  public void metb146(int par) {
+  public void met146(object par) {
     att = par;
   }
    
-  public void metb147(int par) {
+  public void met147(object par) {
     att = par;
   }
    
-  public void metb148(int par) {
+  public void met148(object par) {
     att = par;
   }
    
-  public void metb149(int par) {
+  public void met149(object par) {
     att = par;
   }
    
-  public void metb150(int par) {
+  public void met150(object par) {
     att = par;
   }
    
-  public void metb151(int par) {
+  public void met151(object par) {
     att = par;
   }
    
-  public void metb152(int par) {
+  public void met152(object par) {
     att = par;
   }
    
-  public void metb153(int par) {
+  public void met153(object par) {
     att = par;
   }
    
-  public void metb154(int par) {
+  public void met154(object par) {
     att = par;
   }
    
-  public void metb155(int par) {
+  public void met155(object par) {
     att = par;
   }
    
-  public void metb156(int par) {
+  public void met156(object par) {
     att = par;
   }
    
-  public void metb157(int par) {
+  public void met157(object par) {
     att = par;
   }
    
-  public void metb158(int par) {
+  public void met158(object par) {
     att = par;
   }
    
-  public void metb159(int par) {
+  public void met159(object par) {
     att = par;
   }
    
-  public void metb160(int par) {
+  public void met160(object par) {
     att = par;
   }
    
-  public void metb161(int par) {
+  public void met161(object par) {
     att = par;
   }
    
-  public void metb162(int par) {
+  public void met162(object par) {
     att = par;
   }
    
-  public void metb163(int par) {
+  public void met163(object par) {
     att = par;
   }
    
-  public void metb164(int par) {
+  public void met164(object par) {
     att = par;
   }
    
-  public void metb165(int par) {
+  public void met165(object par) {
     att = par;
   }
    
-  public void metb166(int par) {
+  public void met166(object par) {
     att = par;
   }
    
-  public void metb167(int par) {
+  public void met167(object par) {
     att = par;
   }
    
-  public void metb168(int par) {
+  public void met168(object par) {
     att = par;
   }
    
-  public void metb169(int par) {
+  public void met169(object par) {
     att = par;
   }
    
-  public void metb170(int par) {
+  public void met170(object par) {
     att = par;
   }
    
-  public void metb171(int par) {
+  public void met171(object par) {
     att = par;
   }
    
-  public void metb172(int par) {
+  public void met172(object par) {
     att = par;
   }
    
-  public void metb173(int par) {
+  public void met173(object par) {
     att = par;
   }
    
-  public void metb174(int par) {
+  public void met174(object par) {
     att = par;
   }
    
-  public void metb175(int par) {
+  public void met175(object par) {
     att = par;
   }
    
-  public void metb176(int par) {
+  public void met176(object par) {
     att = par;
   }
    
-  public void metb177(int par) {
+  public void met177(object par) {
     att = par;
   }
    
-  public void metb178(int par) {
+  public void met178(object par) {
     att = par;
   }
    
-  public void metb179(int par) {
+  public void met179(object par) {
     att = par;
   }
    
-  public void metb180(int par) {
+  public void met180(object par) {
     att = par;
   }
    
-  public void metb181(int par) {
+  public void met181(object par) {
     att = par;
   }
    
-  public void metb182(int par) {
+  public void met182(object par) {
     att = par;
   }
    
-  public void metb183(int par) {
+  public void met183(object par) {
     att = par;
   }
    
-  public void metb184(int par) {
+  public void met184(object par) {
     att = par;
   }
    
-  public void metb185(int par) {
+  public void met185(object par) {
     att = par;
   }
    
-  public void metb186(int par) {
+  public void met186(object par) {
     att = par;
   }
    
-  public void metb187(int par) {
+  public void met187(object par) {
     att = par;
   }
    
-  public void metb188(int par) {
+  public void met188(object par) {
     att = par;
   }
    
-  public void metb189(int par) {
+  public void met189(object par) {
     att = par;
   }
    
-  public void metb190(int par) {
+  public void met190(object par) {
     att = par;
   }
    
-  public void metb191(int par) {
+  public void met191(object par) {
     att = par;
   }
    
-  public void metb192(int par) {
+  public void met192(object par) {
     att = par;
   }
    
-  public void metb193(int par) {
+  public void met193(object par) {
     att = par;
   }
    
-  public void metb194(int par) {
+  public void met194(object par) {
     att = par;
   }
    
-  public void metb195(int par) {
+  public void met195(object par) {
     att = par;
   }
    
-  public void metb196(int par) {
+  public void met196(object par) {
     att = par;
   }
    
-  public void metb197(int par) {
+  public void met197(object par) {
     att = par;
   }
    
-  public void metb198(int par) {
+  public void met198(object par) {
     att = par;
   }
    
-  public void metb199(int par) {
+  public void met199(object par) {
     att = par;
   }
    
-  public void metb200(int par) {
+  public void met200(object par) {
     att = par;
   }
    
-  public void metb201(int par) {
+  public void met201(object par) {
     att = par;
   }
    
-  public void metb202(int par) {
+  public void met202(object par) {
     att = par;
   }
    
-  public void metb203(int par) {
+  public void met203(object par) {
     att = par;
   }
    
-  public void metb204(int par) {
+  public void met204(object par) {
     att = par;
   }
    
-  public void metb205(int par) {
+  public void met205(object par) {
     att = par;
   }
    
-  public void metb206(int par) {
+  public void met206(object par) {
     att = par;
   }
    
-  public void metb207(int par) {
+  public void met207(object par) {
     att = par;
   }
    
-  public void metb208(int par) {
+  public void met208(object par) {
     att = par;
   }
    
-  public void metb209(int par) {
+  public void met209(object par) {
     att = par;
   }
    
-  public void metb210(int par) {
+  public void met210(object par) {
     att = par;
   }
    
-  public void metb211(int par) {
+  public void met211(object par) {
     att = par;
   }
    
-  public void metb212(int par) {
+  public void met212(object par) {
     att = par;
   }
    
-  public void metb213(int par) {
+  public void met213(object par) {
     att = par;
   }
    
-  public void metb214(int par) {
+  public void met214(object par) {
     att = par;
   }
    
-  public void metb215(int par) {
+  public void met215(object par) {
     att = par;
   }
    
-  public void metb216(int par) {
+  public void met216(object par) {
     att = par;
   }
    
-  public void metb217(int par) {
+  public void met217(object par) {
     att = par;
   }
    
-  public void metb218(int par) {
+  public void met218(object par) {
     att = par;
   }
    
-  public void metb219(int par) {
+  public void met219(object par) {
     att = par;
   }
    
-  public void metb220(int par) {
+  public void met220(object par) {
     att = par;
   }
    
-  public void metb221(int par) {
+  public void met221(object par) {
     att = par;
   }
    
-  public void metb222(int par) {
+  public void met222(object par) {
     att = par;
   }
    
-  public void metb223(int par) {
+  public void met223(object par) {
     att = par;
   }
    
-  public void metb224(int par) {
+  public void met224(object par) {
     att = par;
   }
    
-  public void metb225(int par) {
+  public void met225(object par) {
     att = par;
   }
    
-  public void metb226(int par) {
+  public void met226(object par) {
     att = par;
   }
    
-  public void metb227(int par) {
+  public void met227(object par) {
     att = par;
   }
    
-  public void metb228(int par) {
+  public void met228(object par) {
     att = par;
   }
    
-  public void metb229(int par) {
+  public void met229(object par) {
     att = par;
   }
    
-  public void metb230(int par) {
+  public void met230(object par) {
     att = par;
   }
    
-  public void metb231(int par) {
+  public void met231(object par) {
     att = par;
   }
    
-  public void metb232(int par) {
+  public void met232(object par) {
     att = par;
   }
    
-  public void metb233(int par) {
+  public void met233(object par) {
     att = par;
   }
    
-  public void metb234(int par) {
+  public void met234(object par) {
     att = par;
   }
    
-  public void metb235(int par) {
+  public void met235(object par) {
     att = par;
   }
    
-  public void metb236(int par) {
+  public void met236(object par) {
     att = par;
   }
    
-  public void metb237(int par) {
+  public void met237(object par) {
     att = par;
   }
    
-  public void metb238(int par) {
+  public void met238(object par) {
     att = par;
   }
    
-  public void metb239(int par) {
+  public void met239(object par) {
     att = par;
   }
    
-  public void metb240(int par) {
+  public void met240(object par) {
     att = par;
   }
    
-  public void metb241(int par) {
+  public void met241(object par) {
     att = par;
   }
    
-  public void metb242(int par) {
+  public void met242(object par) {
     att = par;
   }
    
-  public void metb243(int par) {
+  public void met243(object par) {
     att = par;
   }
    
-  public void metb244(int par) {
+  public void met244(object par) {
     att = par;
   }
    
-  public void metb245(int par) {
+  public void met245(object par) {
     att = par;
   }
    
-  public void metb246(int par) {
+  public void met246(object par) {
     att = par;
   }
    
-  public void metb247(int par) {
+  public void met247(object par) {
     att = par;
   }
    
-  public void metb248(int par) {
+  public void met248(object par) {
     att = par;
   }
    
-  public void metb249(int par) {
+  public void met249(object par) {
     att = par;
   }
    
-  public void metb250(int par) {
+  public void met250(object par) {
     att = par;
   }
    
-  public void metb251(int par) {
+  public void met251(object par) {
     att = par;
   }
    
-  public void metb252(int par) {
+  public void met252(object par) {
     att = par;
   }
    
-  public void metb253(int par) {
+  public void met253(object par) {
     att = par;
   }
    
-  public void metb254(int par) {
+  public void met254(object par) {
     att = par;
   }
    
-  public void metb255(int par) {
+  public void met255(object par) {
     att = par;
   }
    
-  public void metb256(int par) {
+  public void met256(object par) {
     att = par;
   }
    
-  public void metb257(int par) {
+  public void met257(object par) {
     att = par;
   }
    
-  public void metb258(int par) {
+  public void met258(object par) {
     att = par;
   }
    
-  public void metb259(int par) {
+  public void met259(object par) {
     att = par;
   }
    
-  public void metb260(int par) {
+  public void met260(object par) {
     att = par;
   }
    
-  public void metb261(int par) {
+  public void met261(object par) {
     att = par;
   }
    
-  public void metb262(int par) {
+  public void met262(object par) {
     att = par;
   }
    
-  public void metb263(int par) {
+  public void met263(object par) {
     att = par;
   }
    
-  public void metb264(int par) {
+  public void met264(object par) {
     att = par;
   }
    
-  public void metb265(int par) {
+  public void met265(object par) {
     att = par;
   }
    
-  public void metb266(int par) {
+  public void met266(object par) {
     att = par;
   }
    
-  public void metb267(int par) {
+  public void met267(object par) {
     att = par;
   }
    
-  public void metb268(int par) {
+  public void met268(object par) {
     att = par;
   }
    
-  public void metb269(int par) {
+  public void met269(object par) {
     att = par;
   }
    
-  public void metb270(int par) {
+  public void met270(object par) {
     att = par;
   }
    
-  public void metb271(int par) {
+  public void met271(object par) {
     att = par;
   }
    
-  public void metb272(int par) {
+  public void met272(object par) {
     att = par;
   }
    
-  public void metb273(int par) {
+  public void met273(object par) {
     att = par;
   }
    
-  public void metb274(int par) {
+  public void met274(object par) {
     att = par;
   }
    
-  public void metb275(int par) {
+  public void met275(object par) {
     att = par;
   }
    
-  public void metb276(int par) {
+  public void met276(object par) {
     att = par;
   }
    
-  public void metb277(int par) {
+  public void met277(object par) {
     att = par;
   }
    
-  public void metb278(int par) {
+  public void met278(object par) {
     att = par;
   }
    
-  public void metb279(int par) {
+  public void met279(object par) {
     att = par;
   }
    
-  public void metb280(int par) {
+  public void met280(object par) {
     att = par;
   }
    
-  public void metb281(int par) {
+  public void met281(object par) {
     att = par;
   }
    
-  public void metb282(int par) {
+  public void met282(object par) {
     att = par;
   }
    
-  public void metb283(int par) {
+  public void met283(object par) {
     att = par;
   }
    
-  public void metb284(int par) {
+  public void met284(object par) {
     att = par;
   }
    
-  public void metb285(int par) {
+  public void met285(object par) {
     att = par;
   }
    
-  public void metb286(int par) {
+  public void met286(object par) {
     att = par;
   }
    
-  public void metb287(int par) {
+  public void met287(object par) {
     att = par;
   }
    
-  public void metb288(int par) {
+  public void met288(object par) {
     att = par;
   }
    
-  public void metb289(int par) {
+  public void met289(object par) {
     att = par;
   }
    
-  public void metb290(int par) {
+  public void met290(object par) {
     att = par;
   }
    
-  public void metb291(int par) {
+  public void met291(object par) {
     att = par;
   }
    
-  public void metb292(int par) {
+  public void met292(object par) {
     att = par;
   }
    
-  public void metb293(int par) {
+  public void met293(object par) {
     att = par;
   }
    
-  public void metb294(int par) {
+  public void met294(object par) {
     att = par;
   }
    
-  public void metb295(int par) {
+  public void met295(object par) {
     att = par;
   }
    
-  public void metb296(int par) {
+  public void met296(object par) {
     att = par;
   }
    
-  public void metb297(int par) {
+  public void met297(object par) {
     att = par;
   }
    
-  public void metb298(int par) {
+  public void met298(object par) {
     att = par;
   }
    
-  public void metb299(int par) {
+  public void met299(object par) {
     att = par;
   }
    
-  public void metb300(int par) {
+  public void met300(object par) {
     att = par;
   }
    
-  public void metb301(int par) {
+  public void met301(object par) {
     att = par;
   }
    
-  public void metb302(int par) {
+  public void met302(object par) {
     att = par;
   }
    
-  public void metb303(int par) {
+  public void met303(object par) {
     att = par;
   }
    
-  public void metb304(int par) {
+  public void met304(object par) {
     att = par;
   }
    
-  public void metb305(int par) {
+  public void met305(object par) {
     att = par;
   }
    
-  public void metb306(int par) {
+  public void met306(object par) {
     att = par;
   }
    
-  public void metb307(int par) {
+  public void met307(object par) {
     att = par;
   }
    
-  public void metb308(int par) {
+  public void met308(object par) {
     att = par;
   }
    
-  public void metb309(int par) {
+  public void met309(object par) {
     att = par;
   }
    
-  public void metb310(int par) {
+  public void met310(object par) {
     att = par;
   }
    
-  public void metb311(int par) {
+  public void met311(object par) {
     att = par;
   }
    
-  public void metb312(int par) {
+  public void met312(object par) {
     att = par;
   }
    
-  public void metb313(int par) {
+  public void met313(object par) {
     att = par;
   }
    
-  public void metb314(int par) {
+  public void met314(object par) {
     att = par;
   }
    
-  public void metb315(int par) {
+  public void met315(object par) {
     att = par;
   }
    
-  public void metb316(int par) {
+  public void met316(object par) {
     att = par;
   }
    
-  public void metb317(int par) {
+  public void met317(object par) {
     att = par;
   }
    
-  public void metb318(int par) {
+  public void met318(object par) {
     att = par;
   }
    
-  public void metb319(int par) {
+  public void met319(object par) {
     att = par;
   }
    
-  public void metb320(int par) {
+  public void met320(object par) {
     att = par;
   }
    
-  public void metb321(int par) {
+  public void met321(object par) {
     att = par;
   }
    
-  public void metb322(int par) {
+  public void met322(object par) {
     att = par;
   }
    
-  public void metb323(int par) {
+  public void met323(object par) {
     att = par;
   }
    
-  public void metb324(int par) {
+  public void met324(object par) {
     att = par;
   }
    
-  public void metb325(int par) {
+  public void met325(object par) {
     att = par;
   }
    
-  public void metb326(int par) {
+  public void met326(object par) {
     att = par;
   }
    
-  public void metb327(int par) {
+  public void met327(object par) {
     att = par;
   }
    
-  public void metb328(int par) {
+  public void met328(object par) {
     att = par;
   }
    
-  public void metb329(int par) {
+  public void met329(object par) {
     att = par;
   }
    
-  public void metb330(int par) {
+  public void met330(object par) {
     att = par;
   }
    
-  public void metb331(int par) {
+  public void met331(object par) {
     att = par;
   }
    
-  public void metb332(int par) {
+  public void met332(object par) {
     att = par;
   }
    
-  public void metb333(int par) {
+  public void met333(object par) {
     att = par;
   }
    
-  public void metb334(int par) {
+  public void met334(object par) {
     att = par;
   }
    
-  public void metb335(int par) {
+  public void met335(object par) {
     att = par;
   }
    
-  public void metb336(int par) {
+  public void met336(object par) {
     att = par;
   }
    
-  public void metb337(int par) {
+  public void met337(object par) {
     att = par;
   }
    
-  public void metb338(int par) {
+  public void met338(object par) {
     att = par;
   }
    
-  public void metb339(int par) {
+  public void met339(object par) {
     att = par;
   }
    
-  public void metb340(int par) {
+  public void met340(object par) {
     att = par;
   }
    
-  public void metb341(int par) {
+  public void met341(object par) {
     att = par;
   }
    
-  public void metb342(int par) {
+  public void met342(object par) {
     att = par;
   }
    
-  public void metb343(int par) {
+  public void met343(object par) {
     att = par;
   }
    
-  public void metb344(int par) {
+  public void met344(object par) {
     att = par;
   }
    
-  public void metb345(int par) {
+  public void met345(object par) {
     att = par;
   }
    
-  public void metb346(int par) {
+  public void met346(object par) {
     att = par;
   }
    
-  public void metb347(int par) {
+  public void met347(object par) {
     att = par;
   }
    
-  public void metb348(int par) {
+  public void met348(object par) {
     att = par;
   }
    
-  public void metb349(int par) {
+  public void met349(object par) {
     att = par;
   }
    
-  public void metb350(int par) {
+  public void met350(object par) {
     att = par;
   }
    
-  public void metb351(int par) {
+  public void met351(object par) {
     att = par;
   }
    
-  public void metb352(int par) {
+  public void met352(object par) {
     att = par;
   }
    
-  public void metb353(int par) {
+  public void met353(object par) {
     att = par;
   }
    
-  public void metb354(int par) {
+  public void met354(object par) {
     att = par;
   }
    
-  public void metb355(int par) {
+  public void met355(object par) {
     att = par;
   }
    
-  public void metb356(int par) {
+  public void met356(object par) {
     att = par;
   }
    
-  public void metb357(int par) {
+  public void met357(object par) {
     att = par;
   }
    
-  public void metb358(int par) {
+  public void met358(object par) {
     att = par;
   }
    
-  public void metb359(int par) {
+  public void met359(object par) {
     att = par;
   }
    
-  public void metb360(int par) {
+  public void met360(object par) {
     att = par;
   }
    
-  public void metb361(int par) {
+  public void met361(object par) {
     att = par;
   }
    
-  public void metb362(int par) {
+  public void met362(object par) {
     att = par;
   }
    
-  public void metb363(int par) {
+  public void met363(object par) {
     att = par;
   }
    
-  public void metb364(int par) {
+  public void met364(object par) {
     att = par;
   }
    
-  public void metb365(int par) {
+  public void met365(object par) {
     att = par;
   }
    
-  public void metb366(int par) {
+  public void met366(object par) {
     att = par;
   }
    
-  public void metb367(int par) {
+  public void met367(object par) {
     att = par;
   }
    
-  public void metb368(int par) {
+  public void met368(object par) {
     att = par;
   }
    
-  public void metb369(int par) {
+  public void met369(object par) {
     att = par;
   }
    
-  public void metb370(int par) {
+  public void met370(object par) {
     att = par;
   }
    
-  public void metb371(int par) {
+  public void met371(object par) {
     att = par;
   }
    
-  public void metb372(int par) {
+  public void met372(object par) {
     att = par;
   }
    
-  public void metb373(int par) {
+  public void met373(object par) {
     att = par;
   }
    
-  public void metb374(int par) {
+  public void met374(object par) {
     att = par;
   }
    
-  public void metb375(int par) {
+  public void met375(object par) {
     att = par;
   }
    
-  public void metb376(int par) {
+  public void met376(object par) {
     att = par;
   }
    
-  public void metb377(int par) {
+  public void met377(object par) {
     att = par;
   }
    
-  public void metb378(int par) {
+  public void met378(object par) {
     att = par;
   }
    
-  public void metb379(int par) {
+  public void met379(object par) {
     att = par;
   }
    
-  public void metb380(int par) {
+  public void met380(object par) {
     att = par;
   }
    
-  public void metb381(int par) {
+  public void met381(object par) {
     att = par;
   }
    
-  public void metb382(int par) {
+  public void met382(object par) {
     att = par;
   }
    
-  public void metb383(int par) {
+  public void met383(object par) {
     att = par;
   }
    
-  public void metb384(int par) {
+  public void met384(object par) {
     att = par;
   }
    
-  public void metb385(int par) {
+  public void met385(object par) {
     att = par;
   }
    
-  public void metb386(int par) {
+  public void met386(object par) {
     att = par;
   }
    
-  public void metb387(int par) {
+  public void met387(object par) {
     att = par;
   }
    
-  public void metb388(int par) {
+  public void met388(object par) {
     att = par;
   }
    
-  public void metb389(int par) {
+  public void met389(object par) {
     att = par;
   }
    
-  public void metb390(int par) {
+  public void met390(object par) {
     att = par;
   }
    
-  public void metb391(int par) {
+  public void met391(object par) {
     att = par;
   }
    
-  public void metb392(int par) {
+  public void met392(object par) {
     att = par;
   }
    
-  public void metb393(int par) {
+  public void met393(object par) {
     att = par;
   }
    
-  public void metb394(int par) {
+  public void met394(object par) {
     att = par;
   }
    
-  public void metb395(int par) {
+  public void met395(object par) {
     att = par;
   }
    
-  public void metb396(int par) {
+  public void met396(object par) {
     att = par;
   }
    
-  public void metb397(int par) {
+  public void met397(object par) {
     att = par;
   }
    
-  public void metb398(int par) {
+  public void met398(object par) {
     att = par;
   }
    
-  public void metb399(int par) {
+  public void met399(object par) {
     att = par;
   }
    
-  public void metb400(int par) {
+  public void met400(object par) {
     att = par;
   }
    
-  public void metb401(int par) {
+  public void met401(object par) {
     att = par;
   }
    
-  public void metb402(int par) {
+  public void met402(object par) {
     att = par;
   }
    
-  public void metb403(int par) {
+  public void met403(object par) {
     att = par;
   }
    
-  public void metb404(int par) {
+  public void met404(object par) {
     att = par;
   }
    
-  public void metb405(int par) {
+  public void met405(object par) {
     att = par;
   }
    
-  public void metb406(int par) {
+  public void met406(object par) {
     att = par;
   }
    
-  public void metb407(int par) {
+  public void met407(object par) {
     att = par;
   }
    
-  public void metb408(int par) {
+  public void met408(object par) {
     att = par;
   }
    
-  public void metb409(int par) {
+  public void met409(object par) {
     att = par;
   }
    
-  public void metb410(int par) {
+  public void met410(object par) {
     att = par;
   }
    
-  public void metb411(int par) {
+  public void met411(object par) {
     att = par;
   }
    
-  public void metb412(int par) {
+  public void met412(object par) {
     att = par;
   }
    
-  public void metb413(int par) {
+  public void met413(object par) {
     att = par;
   }
    
-  public void metb414(int par) {
+  public void met414(object par) {
     att = par;
   }
    
-  public void metb415(int par) {
+  public void met415(object par) {
     att = par;
   }
    
-  public void metb416(int par) {
+  public void met416(object par) {
     att = par;
   }
    
-  public void metb417(int par) {
+  public void met417(object par) {
     att = par;
   }
    
-  public void metb418(int par) {
+  public void met418(object par) {
     att = par;
   }
    
-  public void metb419(int par) {
+  public void met419(object par) {
     att = par;
   }
    
-  public void metb420(int par) {
+  public void met420(object par) {
     att = par;
   }
    
-  public void metb421(int par) {
+  public void met421(object par) {
     att = par;
   }
    
-  public void metb422(int par) {
+  public void met422(object par) {
     att = par;
   }
    
-  public void metb423(int par) {
+  public void met423(object par) {
     att = par;
   }
    
-  public void metb424(int par) {
+  public void met424(object par) {
     att = par;
   }
    
-  public void metb425(int par) {
+  public void met425(object par) {
     att = par;
   }
    
-  public void metb426(int par) {
+  public void met426(object par) {
     att = par;
   }
    
-  public void metb427(int par) {
+  public void met427(object par) {
     att = par;
   }
    
-  public void metb428(int par) {
+  public void met428(object par) {
     att = par;
   }
    
-  public void metb429(int par) {
+  public void met429(object par) {
     att = par;
   }
    
-  public void metb430(int par) {
+  public void met430(object par) {
     att = par;
   }
    
-  public void metb431(int par) {
+  public void met431(object par) {
     att = par;
   }
    
-  public void metb432(int par) {
+  public void met432(object par) {
     att = par;
   }
    
-  public void metb433(int par) {
+  public void met433(object par) {
     att = par;
   }
    
-  public void metb434(int par) {
+  public void met434(object par) {
     att = par;
   }
    
-  public void metb435(int par) {
+  public void met435(object par) {
     att = par;
   }
    
-  public void metb436(int par) {
+  public void met436(object par) {
     att = par;
   }
    
-  public void metb437(int par) {
+  public void met437(object par) {
     att = par;
   }
    
-  public void metb438(int par) {
+  public void met438(object par) {
     att = par;
   }
    
-  public void metb439(int par) {
+  public void met439(object par) {
     att = par;
   }
    
-  public void metb440(int par) {
+  public void met440(object par) {
     att = par;
   }
    
-  public void metb441(int par) {
+  public void met441(object par) {
     att = par;
   }
    
-  public void metb442(int par) {
+  public void met442(object par) {
     att = par;
   }
    
-  public void metb443(int par) {
+  public void met443(object par) {
     att = par;
   }
    
-  public void metb444(int par) {
+  public void met444(object par) {
     att = par;
   }
    
-  public void metb445(int par) {
+  public void met445(object par) {
     att = par;
   }
    
-  public void metb446(int par) {
+  public void met446(object par) {
     att = par;
   }
    
-  public void metb447(int par) {
+  public void met447(object par) {
     att = par;
   }
    
-  public void metb448(int par) {
+  public void met448(object par) {
     att = par;
   }
    
-  public void metb449(int par) {
+  public void met449(object par) {
     att = par;
   }
    
-  public void metb450(int par) {
+  public void met450(object par) {
     att = par;
   }
    
-  public void metb451(int par) {
+  public void met451(object par) {
     att = par;
   }
    
-  public void metb452(int par) {
+  public void met452(object par) {
     att = par;
   }
    
-  public void metb453(int par) {
+  public void met453(object par) {
     att = par;
   }
    
-  public void metb454(int par) {
+  public void met454(object par) {
     att = par;
   }
    
-  public void metb455(int par) {
+  public void met455(object par) {
     att = par;
   }
    
-  public void metb456(int par) {
+  public void met456(object par) {
     att = par;
   }
    
-  public void metb457(int par) {
+  public void met457(object par) {
     att = par;
   }
    
-  public void metb458(int par) {
+  public void met458(object par) {
     att = par;
   }
    
-  public void metb459(int par) {
+  public void met459(object par) {
     att = par;
   }
    
-  public void metb460(int par) {
+  public void met460(object par) {
     att = par;
   }
    
-  public void metb461(int par) {
+  public void met461(object par) {
     att = par;
   }
    
-  public void metb462(int par) {
+  public void met462(object par) {
     att = par;
   }
    
-  public void metb463(int par) {
+  public void met463(object par) {
     att = par;
   }
    
-  public void metb464(int par) {
+  public void met464(object par) {
     att = par;
   }
    
-  public void metb465(int par) {
+  public void met465(object par) {
     att = par;
   }
    
-  public void metb466(int par) {
+  public void met466(object par) {
     att = par;
   }
    
-  public void metb467(int par) {
+  public void met467(object par) {
     att = par;
   }
    
-  public void metb468(int par) {
+  public void met468(object par) {
     att = par;
   }
    
-  public void metb469(int par) {
+  public void met469(object par) {
     att = par;
   }
    
-  public void metb470(int par) {
+  public void met470(object par) {
     att = par;
   }
    
-  public void metb471(int par) {
+  public void met471(object par) {
     att = par;
   }
    
-  public void metb472(int par) {
+  public void met472(object par) {
     att = par;
   }
    
-  public void metb473(int par) {
+  public void met473(object par) {
     att = par;
   }
    
-  public void metb474(int par) {
+  public void met474(object par) {
     att = par;
   }
    
-  public void metb475(int par) {
+  public void met475(object par) {
     att = par;
   }
    
-  public void metb476(int par) {
+  public void met476(object par) {
     att = par;
   }
    
-  public void metb477(int par) {
+  public void met477(object par) {
     att = par;
   }
    
-  public void metb478(int par) {
+  public void met478(object par) {
     att = par;
   }
    
-  public void metb479(int par) {
+  public void met479(object par) {
     att = par;
   }
    
-  public void metb480(int par) {
+  public void met480(object par) {
     att = par;
   }
    
-  public void metb481(int par) {
+  public void met481(object par) {
     att = par;
   }
    
-  public void metb482(int par) {
+  public void met482(object par) {
     att = par;
   }
    
-  public void metb483(int par) {
+  public void met483(object par) {
     att = par;
   }
    
-  public void metb484(int par) {
+  public void met484(object par) {
     att = par;
   }
    
-  public void metb485(int par) {
+  public void met485(object par) {
     att = par;
   }
    
-  public void metb486(int par) {
+  public void met486(object par) {
     att = par;
   }
    
-  public void metb487(int par) {
+  public void met487(object par) {
     att = par;
   }
    
-  public void metb488(int par) {
+  public void met488(object par) {
     att = par;
   }
    
-  public void metb489(int par) {
+  public void met489(object par) {
     att = par;
   }
    
-  public void metb490(int par) {
+  public void met490(object par) {
     att = par;
   }
    
-  public void metb491(int par) {
+  public void met491(object par) {
     att = par;
   }
    
-  public void metb492(int par) {
+  public void met492(object par) {
     att = par;
   }
    
-  public void metb493(int par) {
+  public void met493(object par) {
     att = par;
   }
    
-  public void metb494(int par) {
+  public void met494(object par) {
     att = par;
   }
    
-  public void metb495(int par) {
+  public void met495(object par) {
     att = par;
   }
    
-  public void metb496(int par) {
+  public void met496(object par) {
     att = par;
   }
    
-  public void metb497(int par) {
+  public void met497(object par) {
     att = par;
   }
    
-  public void metb498(int par) {
+  public void met498(object par) {
     att = par;
   }
    
-  public void metb499(int par) {
+  public void met499(object par) {
     att = par;
   }
    
-  public void metb500(int par) {
+  public void met500(object par) {
     att = par;
   }
    
-  public void metb501(int par) {
+  public void met501(object par) {
     att = par;
   }
    
-  public void metb502(int par) {
+  public void met502(object par) {
     att = par;
   }
    
-  public void metb503(int par) {
+  public void met503(object par) {
     att = par;
   }
    
-  public void metb504(int par) {
+  public void met504(object par) {
     att = par;
   }
    
-  public void metb505(int par) {
+  public void met505(object par) {
     att = par;
   }
    
-  public void metb506(int par) {
+  public void met506(object par) {
     att = par;
   }
    
-  public void metb507(int par) {
+  public void met507(object par) {
     att = par;
   }
    
-  public void metb508(int par) {
+  public void met508(object par) {
     att = par;
   }
    
-  public void metb509(int par) {
+  public void met509(object par) {
     att = par;
   }
    
-  public void metb510(int par) {
+  public void met510(object par) {
     att = par;
   }
    
-  public void metb511(int par) {
+  public void met511(object par) {
     att = par;
   }
    
-  public void metb512(int par) {
+  public void met512(object par) {
     att = par;
   }
    
-  public void metb513(int par) {
+  public void met513(object par) {
     att = par;
   }
    
-  public void metb514(int par) {
+  public void met514(object par) {
     att = par;
   }
    
-  public void metb515(int par) {
+  public void met515(object par) {
     att = par;
   }
    
-  public void metb516(int par) {
+  public void met516(object par) {
     att = par;
   }
    
-  public void metb517(int par) {
+  public void met517(object par) {
     att = par;
   }
    
-  public void metb518(int par) {
+  public void met518(object par) {
     att = par;
   }
    
-  public void metb519(int par) {
+  public void met519(object par) {
     att = par;
   }
    
-  public void metb520(int par) {
+  public void met520(object par) {
     att = par;
   }
    
-  public void metb521(int par) {
+  public void met521(object par) {
     att = par;
   }
    
-  public void metb522(int par) {
+  public void met522(object par) {
     att = par;
   }
    
-  public void metb523(int par) {
+  public void met523(object par) {
     att = par;
   }
    
-  public void metb524(int par) {
+  public void met524(object par) {
     att = par;
   }
    
-  public void metb525(int par) {
+  public void met525(object par) {
     att = par;
   }
    
-  public void metb526(int par) {
+  public void met526(object par) {
     att = par;
   }
    
-  public void metb527(int par) {
+  public void met527(object par) {
     att = par;
   }
    
-  public void metb528(int par) {
+  public void met528(object par) {
     att = par;
   }
    
-  public void metb529(int par) {
+  public void met529(object par) {
     att = par;
   }
    
-  public void metb530(int par) {
+  public void met530(object par) {
     att = par;
   }
    
-  public void metb531(int par) {
+  public void met531(object par) {
     att = par;
   }
    
-  public void metb532(int par) {
+  public void met532(object par) {
     att = par;
   }
    
-  public void metb533(int par) {
+  public void met533(object par) {
     att = par;
   }
    
-  public void metb534(int par) {
+  public void met534(object par) {
     att = par;
   }
    
-  public void metb535(int par) {
+  public void met535(object par) {
     att = par;
   }
    
-  public void metb536(int par) {
+  public void met536(object par) {
     att = par;
   }
    
-  public void metb537(int par) {
+  public void met537(object par) {
     att = par;
   }
    
-  public void metb538(int par) {
+  public void met538(object par) {
     att = par;
   }
    
-  public void metb539(int par) {
+  public void met539(object par) {
     att = par;
   }
    
-  public void metb540(int par) {
+  public void met540(object par) {
     att = par;
   }
    
-  public void metb541(int par) {
+  public void met541(object par) {
     att = par;
   }
    
-  public void metb542(int par) {
+  public void met542(object par) {
     att = par;
   }
    
-  public void metb543(int par) {
+  public void met543(object par) {
     att = par;
   }
    
-  public void metb544(int par) {
+  public void met544(object par) {
     att = par;
   }
    
-  public void metb545(int par) {
+  public void met545(object par) {
     att = par;
   }
    
-  public void metb546(int par) {
+  public void met546(object par) {
     att = par;
   }
    
-  public void metb547(int par) {
+  public void met547(object par) {
     att = par;
   }
    
-  public void metb548(int par) {
+  public void met548(object par) {
     att = par;
   }
    
-  public void metb549(int par) {
+  public void met549(object par) {
     att = par;
   }
    
-  public void metb550(int par) {
+  public void met550(object par) {
     att = par;
   }
    
-  public void metb551(int par) {
+  public void met551(object par) {
     att = par;
   }
    
-  public void metb552(int par) {
+  public void met552(object par) {
     att = par;
   }
    
-  public void metb553(int par) {
+  public void met553(object par) {
     att = par;
   }
    
-  public void metb554(int par) {
+  public void met554(object par) {
     att = par;
   }
    
-  public void metb555(int par) {
+  public void met555(object par) {
     att = par;
   }
    
-  public void metb556(int par) {
+  public void met556(object par) {
     att = par;
   }
    
-  public void metb557(int par) {
+  public void met557(object par) {
     att = par;
   }
    
-  public void metb558(int par) {
+  public void met558(object par) {
     att = par;
   }
    
-  public void metb559(int par) {
+  public void met559(object par) {
     att = par;
   }
    
-  public void metb560(int par) {
+  public void met560(object par) {
     att = par;
   }
    
-  public void metb561(int par) {
+  public void met561(object par) {
     att = par;
   }
    
-  public void metb562(int par) {
+  public void met562(object par) {
     att = par;
   }
    
-  public void metb563(int par) {
+  public void met563(object par) {
     att = par;
   }
    
-  public void metb564(int par) {
+  public void met564(object par) {
     att = par;
   }
    
-  public void metb565(int par) {
+  public void met565(object par) {
     att = par;
   }
    
-  public void metb566(int par) {
+  public void met566(object par) {
     att = par;
   }
    
-  public void metb567(int par) {
+  public void met567(object par) {
     att = par;
   }
    
-  public void metb568(int par) {
+  public void met568(object par) {
     att = par;
   }
    
-  public void metb569(int par) {
+  public void met569(object par) {
     att = par;
   }
    
-  public void metb570(int par) {
+  public void met570(object par) {
     att = par;
   }
    
-  public void metb571(int par) {
+  public void met571(object par) {
     att = par;
   }
    
-  public void metb572(int par) {
+  public void met572(object par) {
     att = par;
   }
    
-  public void metb573(int par) {
+  public void met573(object par) {
     att = par;
   }
    
-  public void metb574(int par) {
+  public void met574(object par) {
     att = par;
   }
    
-  public void metb575(int par) {
+  public void met575(object par) {
     att = par;
   }
    
-  public void metb576(int par) {
+  public void met576(object par) {
     att = par;
   }
    
-  public void metb577(int par) {
+  public void met577(object par) {
     att = par;
   }
    
-  public void metb578(int par) {
+  public void met578(object par) {
     att = par;
   }
    
-  public void metb579(int par) {
+  public void met579(object par) {
     att = par;
   }
    
-  public void metb580(int par) {
+  public void met580(object par) {
     att = par;
   }
    
-  public void metb581(int par) {
+  public void met581(object par) {
     att = par;
   }
    
-  public void metb582(int par) {
+  public void met582(object par) {
     att = par;
   }
    
-  public void metb583(int par) {
+  public void met583(object par) {
     att = par;
   }
    
-  public void metb584(int par) {
+  public void met584(object par) {
     att = par;
   }
    
-  public void metb585(int par) {
+  public void met585(object par) {
     att = par;
   }
    
-  public void metb586(int par) {
+  public void met586(object par) {
     att = par;
   }
    
-  public void metb587(int par) {
+  public void met587(object par) {
     att = par;
   }
    
-  public void metb588(int par) {
+  public void met588(object par) {
     att = par;
   }
    
-  public void metb589(int par) {
+  public void met589(object par) {
     att = par;
   }
    
-  public void metb590(int par) {
+  public void met590(object par) {
     att = par;
   }
    
-  public void metb591(int par) {
+  public void met591(object par) {
     att = par;
   }
    
-  public void metb592(int par) {
+  public void met592(object par) {
     att = par;
   }
    
-  public void metb593(int par) {
+  public void met593(object par) {
     att = par;
   }
    
-  public void metb594(int par) {
+  public void met594(object par) {
     att = par;
   }
    
-  public void metb595(int par) {
+  public void met595(object par) {
     att = par;
   }
    
-  public void metb596(int par) {
+  public void met596(object par) {
     att = par;
   }
    
-  public void metb597(int par) {
+  public void met597(object par) {
     att = par;
   }
    
-  public void metb598(int par) {
+  public void met598(object par) {
     att = par;
   }
    
-  public void metb599(int par) {
+  public void met599(object par) {
     att = par;
   }
    
-  public void metb600(int par) {
+  public void met600(object par) {
     att = par;
   }
    
-  public void metb601(int par) {
+  public void met601(object par) {
     att = par;
   }
    
-  public void metb602(int par) {
+  public void met602(object par) {
     att = par;
   }
    
-  public void metb603(int par) {
+  public void met603(object par) {
     att = par;
   }
    
-  public void metb604(int par) {
+  public void met604(object par) {
     att = par;
   }
    
-  public void metb605(int par) {
+  public void met605(object par) {
     att = par;
   }
    
-  public void metb606(int par) {
+  public void met606(object par) {
     att = par;
   }
    
-  public void metb607(int par) {
+  public void met607(object par) {
     att = par;
   }
    
-  public void metb608(int par) {
+  public void met608(object par) {
     att = par;
   }
    
-  public void metb609(int par) {
+  public void met609(object par) {
     att = par;
   }
    
-  public void metb610(int par) {
+  public void met610(object par) {
     att = par;
   }
    
-  public void metb611(int par) {
+  public void met611(object par) {
     att = par;
   }
    
-  public void metb612(int par) {
+  public void met612(object par) {
     att = par;
   }
    
-  public void metb613(int par) {
+  public void met613(object par) {
     att = par;
   }
    
-  public void metb614(int par) {
+  public void met614(object par) {
     att = par;
   }
    
-  public void metb615(int par) {
+  public void met615(object par) {
     att = par;
   }
    
-  public void metb616(int par) {
+  public void met616(object par) {
     att = par;
   }
    
-  public void metb617(int par) {
+  public void met617(object par) {
     att = par;
   }
    
-  public void metb618(int par) {
+  public void met618(object par) {
     att = par;
   }
    
-  public void metb619(int par) {
+  public void met619(object par) {
     att = par;
   }
    
-  public void metb620(int par) {
+  public void met620(object par) {
     att = par;
   }
    
-  public void metb621(int par) {
+  public void met621(object par) {
     att = par;
   }
    
-  public void metb622(int par) {
+  public void met622(object par) {
     att = par;
   }
    
-  public void metb623(int par) {
+  public void met623(object par) {
     att = par;
   }
    
-  public void metb624(int par) {
+  public void met624(object par) {
     att = par;
   }
    
-  public void metb625(int par) {
+  public void met625(object par) {
     att = par;
   }
    
-  public void metb626(int par) {
+  public void met626(object par) {
     att = par;
   }
    
-  public void metb627(int par) {
+  public void met627(object par) {
     att = par;
   }
    
-  public void metb628(int par) {
+  public void met628(object par) {
     att = par;
   }
    
-  public void metb629(int par) {
+  public void met629(object par) {
     att = par;
   }
    
-  public void metb630(int par) {
+  public void met630(object par) {
     att = par;
   }
    
-  public void metb631(int par) {
+  public void met631(object par) {
     att = par;
   }
    
-  public void metb632(int par) {
+  public void met632(object par) {
     att = par;
   }
    
-  public void metb633(int par) {
+  public void met633(object par) {
     att = par;
   }
    
-  public void metb634(int par) {
+  public void met634(object par) {
     att = par;
   }
    
-  public void metb635(int par) {
+  public void met635(object par) {
     att = par;
   }
    
-  public void metb636(int par) {
+  public void met636(object par) {
     att = par;
   }
    
-  public void metb637(int par) {
+  public void met637(object par) {
     att = par;
   }
    
-  public void metb638(int par) {
+  public void met638(object par) {
     att = par;
   }
    
-  public void metb639(int par) {
+  public void met639(object par) {
     att = par;
   }
    
-  public void metb640(int par) {
+  public void met640(object par) {
     att = par;
   }
    
-  public void metb641(int par) {
+  public void met641(object par) {
     att = par;
   }
    
-  public void metb642(int par) {
+  public void met642(object par) {
     att = par;
   }
    
-  public void metb643(int par) {
+  public void met643(object par) {
     att = par;
   }
    
-  public void metb644(int par) {
+  public void met644(object par) {
     att = par;
   }
    
-  public void metb645(int par) {
+  public void met645(object par) {
     att = par;
   }
    
-  public void metb646(int par) {
+  public void met646(object par) {
     att = par;
   }
    
-  public void metb647(int par) {
+  public void met647(object par) {
     att = par;
   }
    
-  public void metb648(int par) {
+  public void met648(object par) {
     att = par;
   }
    
-  public void metb649(int par) {
+  public void met649(object par) {
     att = par;
   }
    
-  public void metb650(int par) {
+  public void met650(object par) {
     att = par;
   }
    
-  public void metb651(int par) {
+  public void met651(object par) {
     att = par;
   }
    
-  public void metb652(int par) {
+  public void met652(object par) {
     att = par;
   }
    
-  public void metb653(int par) {
+  public void met653(object par) {
     att = par;
   }
    
-  public void metb654(int par) {
+  public void met654(object par) {
     att = par;
   }
    
-  public void metb655(int par) {
+  public void met655(object par) {
     att = par;
   }
    
-  public void metb656(int par) {
+  public void met656(object par) {
     att = par;
   }
    
-  public void metb657(int par) {
+  public void met657(object par) {
     att = par;
   }
    
-  public void metb658(int par) {
+  public void met658(object par) {
     att = par;
   }
    
-  public void metb659(int par) {
+  public void met659(object par) {
     att = par;
   }
    
-  public void metb660(int par) {
+  public void met660(object par) {
     att = par;
   }
    
-  public void metb661(int par) {
+  public void met661(object par) {
     att = par;
   }
    
-  public void metb662(int par) {
+  public void met662(object par) {
     att = par;
   }
    
-  public void metb663(int par) {
+  public void met663(object par) {
     att = par;
   }
    
-  public void metb664(int par) {
+  public void met664(object par) {
     att = par;
   }
    
-  public void metb665(int par) {
+  public void met665(object par) {
     att = par;
   }
    
-  public void metb666(int par) {
+  public void met666(object par) {
     att = par;
   }
    
-  public void metb667(int par) {
+  public void met667(object par) {
     att = par;
   }
    
-  public void metb668(int par) {
+  public void met668(object par) {
     att = par;
   }
    
-  public void metb669(int par) {
+  public void met669(object par) {
     att = par;
   }
    
-  public void metb670(int par) {
+  public void met670(object par) {
     att = par;
   }
    
-  public void metb671(int par) {
+  public void met671(object par) {
     att = par;
   }
    
-  public void metb672(int par) {
+  public void met672(object par) {
     att = par;
   }
    
-  public void metb673(int par) {
+  public void met673(object par) {
     att = par;
   }
    
-  public void metb674(int par) {
+  public void met674(object par) {
     att = par;
   }
    
-  public void metb675(int par) {
+  public void met675(object par) {
     att = par;
   }
    
-  public void metb676(int par) {
+  public void met676(object par) {
     att = par;
   }
    
-  public void metb677(int par) {
+  public void met677(object par) {
     att = par;
   }
    
-  public void metb678(int par) {
+  public void met678(object par) {
     att = par;
   }
    
-  public void metb679(int par) {
+  public void met679(object par) {
     att = par;
   }
    
-  public void metb680(int par) {
+  public void met680(object par) {
     att = par;
   }
    
-  public void metb681(int par) {
+  public void met681(object par) {
     att = par;
   }
    
-  public void metb682(int par) {
+  public void met682(object par) {
     att = par;
   }
    
-  public void metb683(int par) {
+  public void met683(object par) {
     att = par;
   }
    
-  public void metb684(int par) {
+  public void met684(object par) {
     att = par;
   }
    
-  public void metb685(int par) {
+  public void met685(object par) {
     att = par;
   }
    
-  public void metb686(int par) {
+  public void met686(object par) {
     att = par;
   }
    
-  public void metb687(int par) {
+  public void met687(object par) {
     att = par;
   }
    
-  public void metb688(int par) {
+  public void met688(object par) {
     att = par;
   }
    
-  public void metb689(int par) {
+  public void met689(object par) {
     att = par;
   }
    
-  public void metb690(int par) {
+  public void met690(object par) {
     att = par;
   }
    
-  public void metb691(int par) {
+  public void met691(object par) {
     att = par;
   }
    
-  public void metb692(int par) {
+  public void met692(object par) {
     att = par;
   }
    
-  public void metb693(int par) {
+  public void met693(object par) {
     att = par;
   }
    
-  public void metb694(int par) {
+  public void met694(object par) {
     att = par;
   }
    
-  public void metb695(int par) {
+  public void met695(object par) {
     att = par;
   }
    
-  public void metb696(int par) {
+  public void met696(object par) {
     att = par;
   }
    
-  public void metb697(int par) {
+  public void met697(object par) {
     att = par;
   }
    
-  public void metb698(int par) {
+  public void met698(object par) {
     att = par;
   }
    
-  public void metb699(int par) {
+  public void met699(object par) {
     att = par;
   }
    
-  public void metb700(int par) {
+  public void met700(object par) {
     att = par;
   }
    
-  public void metb701(int par) {
+  public void met701(object par) {
     att = par;
   }
    
-  public void metb702(int par) {
+  public void met702(object par) {
     att = par;
   }
    
-  public void metb703(int par) {
+  public void met703(object par) {
     att = par;
   }
    
-  public void metb704(int par) {
+  public void met704(object par) {
     att = par;
   }
    
-  public void metb705(int par) {
+  public void met705(object par) {
     att = par;
   }
    
-  public void metb706(int par) {
+  public void met706(object par) {
     att = par;
   }
    
-  public void metb707(int par) {
+  public void met707(object par) {
     att = par;
   }
    
-  public void metb708(int par) {
+  public void met708(object par) {
     att = par;
   }
    
-  public void metb709(int par) {
+  public void met709(object par) {
     att = par;
   }
    
-  public void metb710(int par) {
+  public void met710(object par) {
     att = par;
   }
    
-  public void metb711(int par) {
+  public void met711(object par) {
     att = par;
   }
    
-  public void metb712(int par) {
+  public void met712(object par) {
     att = par;
   }
    
-  public void metb713(int par) {
+  public void met713(object par) {
     att = par;
   }
    
-  public void metb714(int par) {
+  public void met714(object par) {
     att = par;
   }
    
-  public void metb715(int par) {
+  public void met715(object par) {
     att = par;
   }
    
-  public void metb716(int par) {
+  public void met716(object par) {
     att = par;
   }
    
-  public void metb717(int par) {
+  public void met717(object par) {
     att = par;
   }
    
-  public void metb718(int par) {
+  public void met718(object par) {
     att = par;
   }
    
-  public void metb719(int par) {
+  public void met719(object par) {
     att = par;
   }
    
-  public void metb720(int par) {
+  public void met720(object par) {
     att = par;
   }
    
-  public void metb721(int par) {
+  public void met721(object par) {
     att = par;
   }
    
-  public void metb722(int par) {
+  public void met722(object par) {
     att = par;
   }
    
-  public void metb723(int par) {
+  public void met723(object par) {
     att = par;
   }
    
-  public void metb724(int par) {
+  public void met724(object par) {
     att = par;
   }
    
-  public void metb725(int par) {
+  public void met725(object par) {
     att = par;
   }
    
-  public void metb726(int par) {
+  public void met726(object par) {
     att = par;
   }
    
-  public void metb727(int par) {
+  public void met727(object par) {
     att = par;
   }
    
-  public void metb728(int par) {
+  public void met728(object par) {
     att = par;
   }
    
-  public void metb729(int par) {
+  public void met729(object par) {
     att = par;
   }
    
-  public void metb730(int par) {
+  public void met730(object par) {
     att = par;
   }
    
-  public void metb731(int par) {
+  public void met731(object par) {
     att = par;
   }
    
-  public void metb732(int par) {
+  public void met732(object par) {
     att = par;
   }
    
-  public void metb733(int par) {
+  public void met733(object par) {
     att = par;
   }
    
-  public void metb734(int par) {
+  public void met734(object par) {
     att = par;
   }
    
-  public void metb735(int par) {
+  public void met735(object par) {
     att = par;
   }
    
-  public void metb736(int par) {
+  public void met736(object par) {
     att = par;
   }
    
-  public void metb737(int par) {
+  public void met737(object par) {
     att = par;
   }
    
-  public void metb738(int par) {
+  public void met738(object par) {
     att = par;
   }
    
-  public void metb739(int par) {
+  public void met739(object par) {
     att = par;
   }
    
-  public void metb740(int par) {
+  public void met740(object par) {
     att = par;
   }
    
-  public void metb741(int par) {
+  public void met741(object par) {
     att = par;
   }
    
-  public void metb742(int par) {
+  public void met742(object par) {
     att = par;
   }
    
-  public void metb743(int par) {
+  public void met743(object par) {
     att = par;
   }
    
-  public void metb744(int par) {
+  public void met744(object par) {
     att = par;
   }
    
-  public void metb745(int par) {
+  public void met745(object par) {
     att = par;
   }
    
-  public void metb746(int par) {
+  public void met746(object par) {
     att = par;
   }
    
-  public void metb747(int par) {
+  public void met747(object par) {
     att = par;
   }
    
-  public void metb748(int par) {
+  public void met748(object par) {
     att = par;
   }
    
-  public void metb749(int par) {
+  public void met749(object par) {
     att = par;
   }
    
-  public void metb750(int par) {
+  public void met750(object par) {
     att = par;
   }
    
-  public void metb751(int par) {
+  public void met751(object par) {
     att = par;
   }
    
-  public void metb752(int par) {
+  public void met752(object par) {
     att = par;
   }
    
-  public void metb753(int par) {
+  public void met753(object par) {
     att = par;
   }
    
-  public void metb754(int par) {
+  public void met754(object par) {
     att = par;
   }
    
-  public void metb755(int par) {
+  public void met755(object par) {
     att = par;
   }
    
-  public void metb756(int par) {
+  public void met756(object par) {
     att = par;
   }
    
-  public void metb757(int par) {
+  public void met757(object par) {
     att = par;
   }
    
-  public void metb758(int par) {
+  public void met758(object par) {
     att = par;
   }
    
-  public void metb759(int par) {
+  public void met759(object par) {
     att = par;
   }
    
-  public void metb760(int par) {
+  public void met760(object par) {
     att = par;
   }
    
-  public void metb761(int par) {
+  public void met761(object par) {
     att = par;
   }
    
-  public void metb762(int par) {
+  public void met762(object par) {
     att = par;
   }
    
-  public void metb763(int par) {
+  public void met763(object par) {
     att = par;
   }
    
-  public void metb764(int par) {
+  public void met764(object par) {
     att = par;
   }
    
-  public void metb765(int par) {
+  public void met765(object par) {
     att = par;
   }
    
-  public void metb766(int par) {
+  public void met766(object par) {
     att = par;
   }
    
-  public void metb767(int par) {
+  public void met767(object par) {
     att = par;
   }
    
-  public void metb768(int par) {
+  public void met768(object par) {
     att = par;
   }
    
-  public void metb769(int par) {
+  public void met769(object par) {
     att = par;
   }
    
-  public void metb770(int par) {
+  public void met770(object par) {
     att = par;
   }
    
-  public void metb771(int par) {
+  public void met771(object par) {
     att = par;
   }
    
-  public void metb772(int par) {
+  public void met772(object par) {
     att = par;
   }
    
-  public void metb773(int par) {
+  public void met773(object par) {
     att = par;
   }
    
-  public void metb774(int par) {
+  public void met774(object par) {
     att = par;
   }
    
-  public void metb775(int par) {
+  public void met775(object par) {
     att = par;
   }
    
-  public void metb776(int par) {
+  public void met776(object par) {
     att = par;
   }
    
-  public void metb777(int par) {
+  public void met777(object par) {
     att = par;
   }
    
-  public void metb778(int par) {
+  public void met778(object par) {
     att = par;
   }
    
-  public void metb779(int par) {
+  public void met779(object par) {
     att = par;
   }
    
-  public void metb780(int par) {
+  public void met780(object par) {
     att = par;
   }
    
-  public void metb781(int par) {
+  public void met781(object par) {
     att = par;
   }
    
-  public void metb782(int par) {
+  public void met782(object par) {
     att = par;
   }
    
-  public void metb783(int par) {
+  public void met783(object par) {
     att = par;
   }
    
-  public void metb784(int par) {
+  public void met784(object par) {
     att = par;
   }
    
-  public void metb785(int par) {
+  public void met785(object par) {
     att = par;
   }
    
-  public void metb786(int par) {
+  public void met786(object par) {
     att = par;
   }
    
-  public void metb787(int par) {
+  public void met787(object par) {
     att = par;
   }
    
-  public void metb788(int par) {
+  public void met788(object par) {
     att = par;
   }
    
-  public void metb789(int par) {
+  public void met789(object par) {
     att = par;
   }
    
-  public void metb790(int par) {
+  public void met790(object par) {
     att = par;
   }
    
-  public void metb791(int par) {
+  public void met791(object par) {
     att = par;
   }
    
-  public void metb792(int par) {
+  public void met792(object par) {
     att = par;
   }
    
-  public void metb793(int par) {
+  public void met793(object par) {
     att = par;
   }
    
-  public void metb794(int par) {
+  public void met794(object par) {
     att = par;
   }
    
-  public void metb795(int par) {
+  public void met795(object par) {
     att = par;
   }
    
-  public void metb796(int par) {
+  public void met796(object par) {
     att = par;
   }
    
-  public void metb797(int par) {
+  public void met797(object par) {
     att = par;
   }
    
-  public void metb798(int par) {
+  public void met798(object par) {
     att = par;
   }
    
-  public void metb799(int par) {
+  public void met799(object par) {
     att = par;
   }
    
-  public void metb800(int par) {
+  public void met800(object par) {
     att = par;
   }
    
-  public void metb801(int par) {
+  public void met801(object par) {
     att = par;
   }
    
-  public void metb802(int par) {
+  public void met802(object par) {
     att = par;
   }
    
-  public void metb803(int par) {
+  public void met803(object par) {
     att = par;
   }
    
-  public void metb804(int par) {
+  public void met804(object par) {
     att = par;
   }
    
-  public void metb805(int par) {
+  public void met805(object par) {
     att = par;
   }
    
-  public void metb806(int par) {
+  public void met806(object par) {
     att = par;
   }
    
-  public void metb807(int par) {
+  public void met807(object par) {
     att = par;
   }
    
-  public void metb808(int par) {
+  public void met808(object par) {
     att = par;
   }
    
-  public void metb809(int par) {
+  public void met809(object par) {
     att = par;
   }
    
-  public void metb810(int par) {
+  public void met810(object par) {
     att = par;
   }
    
-  public void metb811(int par) {
+  public void met811(object par) {
     att = par;
   }
    
-  public void metb812(int par) {
+  public void met812(object par) {
     att = par;
   }
    
-  public void metb813(int par) {
+  public void met813(object par) {
     att = par;
   }
    
-  public void metb814(int par) {
+  public void met814(object par) {
     att = par;
   }
    
-  public void metb815(int par) {
+  public void met815(object par) {
     att = par;
   }
    
-  public void metb816(int par) {
+  public void met816(object par) {
     att = par;
   }
    
-  public void metb817(int par) {
+  public void met817(object par) {
     att = par;
   }
    
-  public void metb818(int par) {
+  public void met818(object par) {
     att = par;
   }
    
-  public void metb819(int par) {
+  public void met819(object par) {
     att = par;
   }
    
-  public void metb820(int par) {
+  public void met820(object par) {
     att = par;
   }
    
-  public void metb821(int par) {
+  public void met821(object par) {
     att = par;
   }
    
-  public void metb822(int par) {
+  public void met822(object par) {
     att = par;
   }
    
-  public void metb823(int par) {
+  public void met823(object par) {
     att = par;
   }
    
-  public void metb824(int par) {
+  public void met824(object par) {
     att = par;
   }
    
-  public void metb825(int par) {
+  public void met825(object par) {
     att = par;
   }
    
-  public void metb826(int par) {
+  public void met826(object par) {
     att = par;
   }
    
-  public void metb827(int par) {
+  public void met827(object par) {
     att = par;
   }
    
-  public void metb828(int par) {
+  public void met828(object par) {
     att = par;
   }
    
-  public void metb829(int par) {
+  public void met829(object par) {
     att = par;
   }
    
-  public void metb830(int par) {
+  public void met830(object par) {
     att = par;
   }
    
-  public void metb831(int par) {
+  public void met831(object par) {
     att = par;
   }
    
-  public void metb832(int par) {
+  public void met832(object par) {
     att = par;
   }
    
-  public void metb833(int par) {
+  public void met833(object par) {
     att = par;
   }
    
-  public void metb834(int par) {
+  public void met834(object par) {
     att = par;
   }
    
-  public void metb835(int par) {
+  public void met835(object par) {
     att = par;
   }
    
-  public void metb836(int par) {
+  public void met836(object par) {
     att = par;
   }
    
-  public void metb837(int par) {
+  public void met837(object par) {
     att = par;
   }
    
-  public void metb838(int par) {
+  public void met838(object par) {
     att = par;
   }
    
-  public void metb839(int par) {
+  public void met839(object par) {
     att = par;
   }
    
-  public void metb840(int par) {
+  public void met840(object par) {
     att = par;
   }
    
-  public void metb841(int par) {
+  public void met841(object par) {
     att = par;
   }
    
-  public void metb842(int par) {
+  public void met842(object par) {
     att = par;
   }
    
-  public void metb843(int par) {
+  public void met843(object par) {
     att = par;
   }
    
-  public void metb844(int par) {
+  public void met844(object par) {
     att = par;
   }
    
-  public void metb845(int par) {
+  public void met845(object par) {
     att = par;
   }
    
-  public void metb846(int par) {
+  public void met846(object par) {
     att = par;
   }
    
-  public void metb847(int par) {
+  public void met847(object par) {
     att = par;
   }
    
-  public void metb848(int par) {
+  public void met848(object par) {
     att = par;
   }
    
-  public void metb849(int par) {
+  public void met849(object par) {
     att = par;
   }
    
-  public void metb850(int par) {
+  public void met850(object par) {
     att = par;
   }
    
-  public void metb851(int par) {
+  public void met851(object par) {
     att = par;
   }
    
-  public void metb852(int par) {
+  public void met852(object par) {
     att = par;
   }
    
-  public void metb853(int par) {
+  public void met853(object par) {
     att = par;
   }
    
-  public void metb854(int par) {
+  public void met854(object par) {
     att = par;
   }
    
-  public void metb855(int par) {
+  public void met855(object par) {
     att = par;
   }
    
-  public void metb856(int par) {
+  public void met856(object par) {
     att = par;
   }
    
-  public void metb857(int par) {
+  public void met857(object par) {
     att = par;
   }
    
-  public void metb858(int par) {
+  public void met858(object par) {
     att = par;
   }
    
-  public void metb859(int par) {
+  public void met859(object par) {
     att = par;
   }
    
-  public void metb860(int par) {
+  public void met860(object par) {
     att = par;
   }
    
-  public void metb861(int par) {
+  public void met861(object par) {
     att = par;
   }
    
-  public void metb862(int par) {
+  public void met862(object par) {
     att = par;
   }
    
-  public void metb863(int par) {
+  public void met863(object par) {
     att = par;
   }
    
-  public void metb864(int par) {
+  public void met864(object par) {
     att = par;
   }
    
-  public void metb865(int par) {
+  public void met865(object par) {
     att = par;
   }
    
-  public void metb866(int par) {
+  public void met866(object par) {
     att = par;
   }
    
-  public void metb867(int par) {
+  public void met867(object par) {
     att = par;
   }
    
-  public void metb868(int par) {
+  public void met868(object par) {
     att = par;
   }
    
-  public void metb869(int par) {
+  public void met869(object par) {
     att = par;
   }
    
-  public void metb870(int par) {
+  public void met870(object par) {
     att = par;
   }
    
-  public void metb871(int par) {
+  public void met871(object par) {
     att = par;
   }
    
-  public void metb872(int par) {
+  public void met872(object par) {
     att = par;
   }
    
-  public void metb873(int par) {
+  public void met873(object par) {
     att = par;
   }
    
-  public void metb874(int par) {
+  public void met874(object par) {
     att = par;
   }
    
-  public void metb875(int par) {
+  public void met875(object par) {
     att = par;
   }
    
-  public void metb876(int par) {
+  public void met876(object par) {
     att = par;
   }
    
-  public void metb877(int par) {
+  public void met877(object par) {
     att = par;
   }
    
-  public void metb878(int par) {
+  public void met878(object par) {
     att = par;
   }
    
-  public void metb879(int par) {
+  public void met879(object par) {
     att = par;
   }
    
-  public void metb880(int par) {
+  public void met880(object par) {
     att = par;
   }
    
-  public void metb881(int par) {
+  public void met881(object par) {
     att = par;
   }
    
-  public void metb882(int par) {
+  public void met882(object par) {
     att = par;
   }
    
-  public void metb883(int par) {
+  public void met883(object par) {
     att = par;
   }
    
-  public void metb884(int par) {
+  public void met884(object par) {
     att = par;
   }
    
-  public void metb885(int par) {
+  public void met885(object par) {
     att = par;
   }
    
-  public void metb886(int par) {
+  public void met886(object par) {
     att = par;
   }
    
-  public void metb887(int par) {
+  public void met887(object par) {
     att = par;
   }
    
-  public void metb888(int par) {
+  public void met888(object par) {
     att = par;
   }
    
-  public void metb889(int par) {
+  public void met889(object par) {
     att = par;
   }
    
-  public void metb890(int par) {
+  public void met890(object par) {
     att = par;
   }
    
-  public void metb891(int par) {
+  public void met891(object par) {
     att = par;
   }
    
-  public void metb892(int par) {
+  public void met892(object par) {
     att = par;
   }
    
-  public void metb893(int par) {
+  public void met893(object par) {
     att = par;
   }
    
-  public void metb894(int par) {
+  public void met894(object par) {
     att = par;
   }
    
-  public void metb895(int par) {
+  public void met895(object par) {
     att = par;
   }
    
-  public void metb896(int par) {
+  public void met896(object par) {
     att = par;
   }
    
-  public void metb897(int par) {
+  public void met897(object par) {
     att = par;
   }
    
-  public void metb898(int par) {
+  public void met898(object par) {
     att = par;
   }
    
-  public void metb899(int par) {
+  public void met899(object par) {
     att = par;
   }
    
-  public void metb900(int par) {
+  public void met900(object par) {
     att = par;
   }
    
-  public void metb901(int par) {
+  public void met901(object par) {
     att = par;
   }
    
-  public void metb902(int par) {
+  public void met902(object par) {
     att = par;
   }
    
-  public void metb903(int par) {
+  public void met903(object par) {
     att = par;
   }
    
-  public void metb904(int par) {
+  public void met904(object par) {
     att = par;
   }
    
-  public void metb905(int par) {
+  public void met905(object par) {
     att = par;
   }
    
-  public void metb906(int par) {
+  public void met906(object par) {
     att = par;
   }
    
-  public void metb907(int par) {
+  public void met907(object par) {
     att = par;
   }
    
-  public void metb908(int par) {
+  public void met908(object par) {
     att = par;
   }
    
-  public void metb909(int par) {
+  public void met909(object par) {
     att = par;
   }
    
-  public void metb910(int par) {
+  public void met910(object par) {
     att = par;
   }
    
-  public void metb911(int par) {
+  public void met911(object par) {
     att = par;
   }
    
-  public void metb912(int par) {
+  public void met912(object par) {
     att = par;
   }
    
-  public void metb913(int par) {
+  public void met913(object par) {
     att = par;
   }
    
-  public void metb914(int par) {
+  public void met914(object par) {
     att = par;
   }
    
-  public void metb915(int par) {
+  public void met915(object par) {
     att = par;
   }
    
-  public void metb916(int par) {
+  public void met916(object par) {
     att = par;
   }
    
-  public void metb917(int par) {
+  public void met917(object par) {
     att = par;
   }
    
-  public void metb918(int par) {
+  public void met918(object par) {
     att = par;
   }
    
-  public void metb919(int par) {
+  public void met919(object par) {
     att = par;
   }
    
-  public void metb920(int par) {
+  public void met920(object par) {
     att = par;
   }
    
-  public void metb921(int par) {
+  public void met921(object par) {
     att = par;
   }
    
-  public void metb922(int par) {
+  public void met922(object par) {
     att = par;
   }
    
-  public void metb923(int par) {
+  public void met923(object par) {
     att = par;
   }
    
-  public void metb924(int par) {
+  public void met924(object par) {
     att = par;
   }
    
-  public void metb925(int par) {
+  public void met925(object par) {
     att = par;
   }
    
-  public void metb926(int par) {
+  public void met926(object par) {
     att = par;
   }
    
-  public void metb927(int par) {
+  public void met927(object par) {
     att = par;
   }
    
-  public void metb928(int par) {
+  public void met928(object par) {
     att = par;
   }
    
-  public void metb929(int par) {
+  public void met929(object par) {
     att = par;
   }
    
-  public void metb930(int par) {
+  public void met930(object par) {
     att = par;
   }
    
-  public void metb931(int par) {
+  public void met931(object par) {
     att = par;
   }
    
-  public void metb932(int par) {
+  public void met932(object par) {
     att = par;
   }
    
-  public void metb933(int par) {
+  public void met933(object par) {
     att = par;
   }
    
-  public void metb934(int par) {
+  public void met934(object par) {
     att = par;
   }
    
-  public void metb935(int par) {
+  public void met935(object par) {
     att = par;
   }
    
-  public void metb936(int par) {
+  public void met936(object par) {
     att = par;
   }
    
-  public void metb937(int par) {
+  public void met937(object par) {
     att = par;
   }
    
-  public void metb938(int par) {
+  public void met938(object par) {
     att = par;
   }
    
-  public void metb939(int par) {
+  public void met939(object par) {
     att = par;
   }
    
-  public void metb940(int par) {
+  public void met940(object par) {
     att = par;
   }
    
-  public void metb941(int par) {
+  public void met941(object par) {
     att = par;
   }
    
-  public void metb942(int par) {
+  public void met942(object par) {
     att = par;
   }
    
-  public void metb943(int par) {
+  public void met943(object par) {
     att = par;
   }
    
-  public void metb944(int par) {
+  public void met944(object par) {
     att = par;
   }
    
-  public void metb945(int par) {
+  public void met945(object par) {
     att = par;
   }
    
-  public void metb946(int par) {
+  public void met946(object par) {
     att = par;
   }
    
-  public void metb947(int par) {
+  public void met947(object par) {
     att = par;
   }
    
-  public void metb948(int par) {
+  public void met948(object par) {
     att = par;
   }
    
-  public void metb949(int par) {
+  public void met949(object par) {
     att = par;
   }
    
-  public void metb950(int par) {
+  public void met950(object par) {
     att = par;
   }
    
-  public void metb951(int par) {
+  public void met951(object par) {
     att = par;
   }
    
-  public void metb952(int par) {
+  public void met952(object par) {
     att = par;
   }
    
-  public void metb953(int par) {
+  public void met953(object par) {
     att = par;
   }
    
-  public void metb954(int par) {
+  public void met954(object par) {
     att = par;
   }
    
-  public void metb955(int par) {
+  public void met955(object par) {
     att = par;
   }
    
-  public void metb956(int par) {
+  public void met956(object par) {
     att = par;
   }
    
-  public void metb957(int par) {
+  public void met957(object par) {
     att = par;
   }
    
-  public void metb958(int par) {
+  public void met958(object par) {
     att = par;
   }
    
-  public void metb959(int par) {
+  public void met959(object par) {
     att = par;
   }
    
-  public void metb960(int par) {
+  public void met960(object par) {
     att = par;
   }
    
-  public void metb961(int par) {
+  public void met961(object par) {
     att = par;
   }
    
-  public void metb962(int par) {
+  public void met962(object par) {
     att = par;
   }
    
-  public void metb963(int par) {
+  public void met963(object par) {
     att = par;
   }
    
-  public void metb964(int par) {
+  public void met964(object par) {
     att = par;
   }
    
-  public void metb965(int par) {
+  public void met965(object par) {
     att = par;
   }
    
-  public void metb966(int par) {
+  public void met966(object par) {
     att = par;
   }
    
-  public void metb967(int par) {
+  public void met967(object par) {
     att = par;
   }
    
-  public void metb968(int par) {
+  public void met968(object par) {
     att = par;
   }
    
-  public void metb969(int par) {
+  public void met969(object par) {
     att = par;
   }
    
-  public void metb970(int par) {
+  public void met970(object par) {
     att = par;
   }
    
-  public void metb971(int par) {
+  public void met971(object par) {
     att = par;
   }
    
-  public void metb972(int par) {
+  public void met972(object par) {
     att = par;
   }
    
-  public void metb973(int par) {
+  public void met973(object par) {
     att = par;
   }
    
-  public void metb974(int par) {
+  public void met974(object par) {
     att = par;
   }
    
-  public void metb975(int par) {
+  public void met975(object par) {
     att = par;
   }
    
-  public void metb976(int par) {
+  public void met976(object par) {
     att = par;
   }
    
-  public void metb977(int par) {
+  public void met977(object par) {
     att = par;
   }
    
-  public void metb978(int par) {
+  public void met978(object par) {
     att = par;
   }
    
-  public void metb979(int par) {
+  public void met979(object par) {
     att = par;
   }
    
-  public void metb980(int par) {
+  public void met980(object par) {
     att = par;
   }
    
-  public void metb981(int par) {
+  public void met981(object par) {
     att = par;
   }
    
-  public void metb982(int par) {
+  public void met982(object par) {
     att = par;
   }
    
-  public void metb983(int par) {
+  public void met983(object par) {
     att = par;
   }
    
-  public void metb984(int par) {
+  public void met984(object par) {
     att = par;
   }
    
-  public void metb985(int par) {
+  public void met985(object par) {
     att = par;
   }
    
-  public void metb986(int par) {
+  public void met986(object par) {
     att = par;
   }
    
-  public void metb987(int par) {
+  public void met987(object par) {
     att = par;
   }
    
-  public void metb988(int par) {
+  public void met988(object par) {
     att = par;
   }
    
-  public void metb989(int par) {
+  public void met989(object par) {
     att = par;
   }
    
-  public void metb990(int par) {
+  public void met990(object par) {
     att = par;
   }
    
-  public void metb991(int par) {
+  public void met991(object par) {
     att = par;
   }
    
-  public void metb992(int par) {
+  public void met992(object par) {
     att = par;
   }
    
-  public void metb993(int par) {
+  public void met993(object par) {
     att = par;
   }
    
-  public void metb994(int par) {
+  public void met994(object par) {
     att = par;
   }
    
-  public void metb995(int par) {
+  public void met995(object par) {
     att = par;
   }
    
-  public void metb996(int par) {
+  public void met996(object par) {
     att = par;
   }
    
-  public void metb997(int par) {
+  public void met997(object par) {
     att = par;
   }
    
-  public void metb998(int par) {
+  public void met998(object par) {
     att = par;
   }
    
-  public void metb999(int par) {
+  public void met999(object par) {
     att = par;
   }
    
-  public void metb1000(int par) {
+  public void met1000(object par) {
     att = par;
   }
    
-  public void metb1001(int par) {
+  public void met1001(object par) {
     att = par;
   }
    
-  public void metb1002(int par) {
+  public void met1002(object par) {
     att = par;
   }
    
-  public void metb1003(int par) {
+  public void met1003(object par) {
     att = par;
   }
    
-  public void metb1004(int par) {
+  public void met1004(object par) {
     att = par;
   }
    
-  public void metb1005(int par) {
+  public void met1005(object par) {
     att = par;
   }
    
-  public void metb1006(int par) {
+  public void met1006(object par) {
     att = par;
   }
    
-  public void metb1007(int par) {
+  public void met1007(object par) {
     att = par;
   }
    
-  public void metb1008(int par) {
+  public void met1008(object par) {
     att = par;
   }
    
-  public void metb1009(int par) {
+  public void met1009(object par) {
     att = par;
   }
    
-  public void metb1010(int par) {
+  public void met1010(object par) {
     att = par;
   }
    
-  public void metb1011(int par) {
+  public void met1011(object par) {
     att = par;
   }
    
-  public void metb1012(int par) {
+  public void met1012(object par) {
     att = par;
   }
    
-  public void metb1013(int par) {
+  public void met1013(object par) {
     att = par;
   }
    
-  public void metb1014(int par) {
+  public void met1014(object par) {
     att = par;
   }
    
-  public void metb1015(int par) {
+  public void met1015(object par) {
     att = par;
   }
    
-  public void metb1016(int par) {
+  public void met1016(object par) {
     att = par;
   }
    
-  public void metb1017(int par) {
+  public void met1017(object par) {
     att = par;
   }
    
-  public void metb1018(int par) {
+  public void met1018(object par) {
     att = par;
   }
    
-  public void metb1019(int par) {
+  public void met1019(object par) {
     att = par;
   }
    
-  public void metb1020(int par) {
+  public void met1020(object par) {
     att = par;
   }
    
-  public void metb1021(int par) {
+  public void met1021(object par) {
     att = par;
   }
    
-  public void metb1022(int par) {
+  public void met1022(object par) {
     att = par;
   }
    
-  public void metb1023(int par) {
+  public void met1023(object par) {
     att = par;
   }
    
-  public void metb1024(int par) {
+  public void met1024(object par) {
     att = par;
   }
    
-  public void metb1025(int par) {
+  public void met1025(object par) {
     att = par;
   }
    
-  public void metb1026(int par) {
+  public void met1026(object par) {
     att = par;
   }
    
-  public void metb1027(int par) {
+  public void met1027(object par) {
     att = par;
   }
    
-  public void metb1028(int par) {
+  public void met1028(object par) {
     att = par;
   }
    
-  public void metb1029(int par) {
+  public void met1029(object par) {
     att = par;
   }
    
-  public void metb1030(int par) {
+  public void met1030(object par) {
     att = par;
   }
    
-  public void metb1031(int par) {
+  public void met1031(object par) {
     att = par;
   }
    
-  public void metb1032(int par) {
+  public void met1032(object par) {
     att = par;
   }
    
-  public void metb1033(int par) {
+  public void met1033(object par) {
     att = par;
   }
    
-  public void metb1034(int par) {
+  public void met1034(object par) {
     att = par;
   }
    
-  public void metb1035(int par) {
+  public void met1035(object par) {
     att = par;
   }
    
-  public void metb1036(int par) {
+  public void met1036(object par) {
     att = par;
   }
    
-  public void metb1037(int par) {
+  public void met1037(object par) {
     att = par;
   }
    
-  public void metb1038(int par) {
+  public void met1038(object par) {
     att = par;
   }
    
-  public void metb1039(int par) {
+  public void met1039(object par) {
     att = par;
   }
    
-  public void metb1040(int par) {
+  public void met1040(object par) {
     att = par;
   }
    
-  public void metb1041(int par) {
+  public void met1041(object par) {
     att = par;
   }
    
-  public void metb1042(int par) {
+  public void met1042(object par) {
     att = par;
   }
    
-  public void metb1043(int par) {
+  public void met1043(object par) {
     att = par;
   }
    
-  public void metb1044(int par) {
+  public void met1044(object par) {
     att = par;
   }
    
-  public void metb1045(int par) {
+  public void met1045(object par) {
     att = par;
   }
    
-  public void metb1046(int par) {
+  public void met1046(object par) {
     att = par;
   }
    
-  public void metb1047(int par) {
+  public void met1047(object par) {
     att = par;
   }
    
-  public void metb1048(int par) {
+  public void met1048(object par) {
     att = par;
   }
    
-  public void metb1049(int par) {
+  public void met1049(object par) {
     att = par;
   }
    
-  public void metb1050(int par) {
+  public void met1050(object par) {
     att = par;
   }
    
-  public void metb1051(int par) {
+  public void met1051(object par) {
     att = par;
   }
    
-  public void metb1052(int par) {
+  public void met1052(object par) {
     att = par;
   }
    
-  public void metb1053(int par) {
+  public void met1053(object par) {
     att = par;
   }
    
-  public void metb1054(int par) {
+  public void met1054(object par) {
     att = par;
   }
    
-  public void metb1055(int par) {
+  public void met1055(object par) {
     att = par;
   }
    
-  public void metb1056(int par) {
+  public void met1056(object par) {
     att = par;
   }
    
-  public void metb1057(int par) {
+  public void met1057(object par) {
     att = par;
   }
    
-  public void metb1058(int par) {
+  public void met1058(object par) {
     att = par;
   }
    
-  public void metb1059(int par) {
+  public void met1059(object par) {
     att = par;
   }
    
-  public void metb1060(int par) {
+  public void met1060(object par) {
     att = par;
   }
    
-  public void metb1061(int par) {
+  public void met1061(object par) {
     att = par;
   }
    
-  public void metb1062(int par) {
+  public void met1062(object par) {
     att = par;
   }
    
-  public void metb1063(int par) {
+  public void met1063(object par) {
     att = par;
   }
    
-  public void metb1064(int par) {
+  public void met1064(object par) {
     att = par;
   }
    
-  public void metb1065(int par) {
+  public void met1065(object par) {
     att = par;
   }
    
-  public void metb1066(int par) {
+  public void met1066(object par) {
     att = par;
   }
    
-  public void metb1067(int par) {
+  public void met1067(object par) {
     att = par;
   }
    
-  public void metb1068(int par) {
+  public void met1068(object par) {
     att = par;
   }
    
-  public void metb1069(int par) {
+  public void met1069(object par) {
     att = par;
   }
    
-  public void metb1070(int par) {
+  public void met1070(object par) {
     att = par;
   }
    
-  public void metb1071(int par) {
+  public void met1071(object par) {
     att = par;
   }
    
-  public void metb1072(int par) {
+  public void met1072(object par) {
     att = par;
   }
    
-  public void metb1073(int par) {
+  public void met1073(object par) {
     att = par;
   }
    
-  public void metb1074(int par) {
+  public void met1074(object par) {
     att = par;
   }
    
-  public void metb1075(int par) {
+  public void met1075(object par) {
     att = par;
   }
    
-  public void metb1076(int par) {
+  public void met1076(object par) {
     att = par;
   }
    
-  public void metb1077(int par) {
+  public void met1077(object par) {
     att = par;
   }
    
-  public void metb1078(int par) {
+  public void met1078(object par) {
     att = par;
   }
    
-  public void metb1079(int par) {
+  public void met1079(object par) {
     att = par;
   }
    
-  public void metb1080(int par) {
+  public void met1080(object par) {
     att = par;
   }
    
-  public void metb1081(int par) {
+  public void met1081(object par) {
     att = par;
   }
    
-  public void metb1082(int par) {
+  public void met1082(object par) {
     att = par;
   }
    
-  public void metb1083(int par) {
+  public void met1083(object par) {
     att = par;
   }
    
-  public void metb1084(int par) {
+  public void met1084(object par) {
     att = par;
   }
    
-  public void metb1085(int par) {
+  public void met1085(object par) {
     att = par;
   }
    
-  public void metb1086(int par) {
+  public void met1086(object par) {
     att = par;
   }
    
-  public void metb1087(int par) {
+  public void met1087(object par) {
     att = par;
   }
    
-  public void metb1088(int par) {
+  public void met1088(object par) {
     att = par;
   }
    
-  public void metb1089(int par) {
+  public void met1089(object par) {
     att = par;
   }
    
-  public void metb1090(int par) {
+  public void met1090(object par) {
     att = par;
   }
    
-  public void metb1091(int par) {
+  public void met1091(object par) {
     att = par;
   }
    
-  public void metb1092(int par) {
+  public void met1092(object par) {
     att = par;
   }
    
-  public void metb1093(int par) {
+  public void met1093(object par) {
     att = par;
   }
    
-  public void metb1094(int par) {
+  public void met1094(object par) {
     att = par;
   }
    
-  public void metb1095(int par) {
+  public void met1095(object par) {
     att = par;
   }
    
-  public void metb1096(int par) {
+  public void met1096(object par) {
     att = par;
   }
    
-  public void metb1097(int par) {
+  public void met1097(object par) {
     att = par;
   }
    
-  public void metb1098(int par) {
+  public void met1098(object par) {
     att = par;
   }
    
-  public void metb1099(int par) {
+  public void met1099(object par) {
     att = par;
   }
    
-  public void metb1100(int par) {
+  public void met1100(object par) {
     att = par;
   }
    
-  public void metb1101(int par) {
+  public void met1101(object par) {
     att = par;
   }
    
-  public void metb1102(int par) {
+  public void met1102(object par) {
     att = par;
   }
    
-  public void metb1103(int par) {
+  public void met1103(object par) {
     att = par;
   }
    
-  public void metb1104(int par) {
+  public void met1104(object par) {
     att = par;
   }
    
-  public void metb1105(int par) {
+  public void met1105(object par) {
     att = par;
   }
    
-  public void metb1106(int par) {
+  public void met1106(object par) {
     att = par;
   }
    
-  public void metb1107(int par) {
+  public void met1107(object par) {
     att = par;
   }
    
-  public void metb1108(int par) {
+  public void met1108(object par) {
     att = par;
   }
    
-  public void metb1109(int par) {
+  public void met1109(object par) {
     att = par;
   }
    
-  public void metb1110(int par) {
+  public void met1110(object par) {
     att = par;
   }
    
-  public void metb1111(int par) {
+  public void met1111(object par) {
     att = par;
   }
    
-  public void metb1112(int par) {
+  public void met1112(object par) {
     att = par;
   }
    
-  public void metb1113(int par) {
+  public void met1113(object par) {
     att = par;
   }
    
-  public void metb1114(int par) {
+  public void met1114(object par) {
     att = par;
   }
    
-  public void metb1115(int par) {
+  public void met1115(object par) {
     att = par;
   }
    
-  public void metb1116(int par) {
+  public void met1116(object par) {
     att = par;
   }
    
-  public void metb1117(int par) {
+  public void met1117(object par) {
     att = par;
   }
    
-  public void metb1118(int par) {
+  public void met1118(object par) {
     att = par;
   }
    
-  public void metb1119(int par) {
+  public void met1119(object par) {
     att = par;
   }
    
-  public void metb1120(int par) {
+  public void met1120(object par) {
     att = par;
   }
    
-  public void metb1121(int par) {
+  public void met1121(object par) {
     att = par;
   }
    
-  public void metb1122(int par) {
+  public void met1122(object par) {
     att = par;
   }
    
-  public void metb1123(int par) {
+  public void met1123(object par) {
     att = par;
   }
    
-  public void metb1124(int par) {
+  public void met1124(object par) {
     att = par;
   }
    
-  public void metb1125(int par) {
+  public void met1125(object par) {
     att = par;
   }
    
-  public void metb1126(int par) {
+  public void met1126(object par) {
     att = par;
   }
    
-  public void metb1127(int par) {
+  public void met1127(object par) {
     att = par;
   }
    
-  public void metb1128(int par) {
+  public void met1128(object par) {
     att = par;
   }
    
-  public void metb1129(int par) {
+  public void met1129(object par) {
     att = par;
   }
    
-  public void metb1130(int par) {
+  public void met1130(object par) {
     att = par;
   }
    
-  public void metb1131(int par) {
+  public void met1131(object par) {
     att = par;
   }
    
-  public void metb1132(int par) {
+  public void met1132(object par) {
     att = par;
   }
    
-  public void metb1133(int par) {
+  public void met1133(object par) {
     att = par;
   }
    
-  public void metb1134(int par) {
+  public void met1134(object par) {
     att = par;
   }
    
-  public void metb1135(int par) {
+  public void met1135(object par) {
     att = par;
   }
    
-  public void metb1136(int par) {
+  public void met1136(object par) {
     att = par;
   }
    
-  public void metb1137(int par) {
+  public void met1137(object par) {
     att = par;
   }
    
-  public void metb1138(int par) {
+  public void met1138(object par) {
     att = par;
   }
    
-  public void metb1139(int par) {
+  public void met1139(object par) {
     att = par;
   }
    
-  public void metb1140(int par) {
+  public void met1140(object par) {
     att = par;
   }
    
-  public void metb1141(int par) {
+  public void met1141(object par) {
     att = par;
   }
    
-  public void metb1142(int par) {
+  public void met1142(object par) {
     att = par;
   }
    
-  public void metb1143(int par) {
+  public void met1143(object par) {
     att = par;
   }
    
-  public void metb1144(int par) {
+  public void met1144(object par) {
     att = par;
   }
    
-  public void metb1145(int par) {
+  public void met1145(object par) {
     att = par;
   }
    
-  public void metb1146(int par) {
+  public void met1146(object par) {
     att = par;
   }
    
-  public void metb1147(int par) {
+  public void met1147(object par) {
     att = par;
   }
    
-  public void metb1148(int par) {
+  public void met1148(object par) {
     att = par;
   }
    
-  public void metb1149(int par) {
+  public void met1149(object par) {
     att = par;
   }
    
-  public void metb1150(int par) {
+  public void met1150(object par) {
     att = par;
   }
    
-  public void metb1151(int par) {
+  public void met1151(object par) {
     att = par;
   }
    
-  public void metb1152(int par) {
+  public void met1152(object par) {
     att = par;
   }
    
-  public void metb1153(int par) {
+  public void met1153(object par) {
     att = par;
   }
    
-  public void metb1154(int par) {
+  public void met1154(object par) {
     att = par;
   }
    
-  public void metb1155(int par) {
+  public void met1155(object par) {
     att = par;
   }
    
-  public void metb1156(int par) {
+  public void met1156(object par) {
     att = par;
   }
    
-  public void metb1157(int par) {
+  public void met1157(object par) {
     att = par;
   }
    
-  public void metb1158(int par) {
+  public void met1158(object par) {
     att = par;
   }
    
-  public void metb1159(int par) {
+  public void met1159(object par) {
     att = par;
   }
    
-  public void metb1160(int par) {
+  public void met1160(object par) {
     att = par;
   }
    
-  public void metb1161(int par) {
+  public void met1161(object par) {
     att = par;
   }
    
-  public void metb1162(int par) {
+  public void met1162(object par) {
     att = par;
   }
    
-  public void metb1163(int par) {
+  public void met1163(object par) {
     att = par;
   }
    
-  public void metb1164(int par) {
+  public void met1164(object par) {
     att = par;
   }
    
-  public void metb1165(int par) {
+  public void met1165(object par) {
     att = par;
   }
    
-  public void metb1166(int par) {
+  public void met1166(object par) {
     att = par;
   }
    
-  public void metb1167(int par) {
+  public void met1167(object par) {
     att = par;
   }
    
-  public void metb1168(int par) {
+  public void met1168(object par) {
     att = par;
   }
    
-  public void metb1169(int par) {
+  public void met1169(object par) {
     att = par;
   }
    
-  public void metb1170(int par) {
+  public void met1170(object par) {
     att = par;
   }
    
-  public void metb1171(int par) {
+  public void met1171(object par) {
     att = par;
   }
    
-  public void metb1172(int par) {
+  public void met1172(object par) {
     att = par;
   }
    
-  public void metb1173(int par) {
+  public void met1173(object par) {
     att = par;
   }
    
-  public void metb1174(int par) {
+  public void met1174(object par) {
     att = par;
   }
    
-  public void metb1175(int par) {
+  public void met1175(object par) {
     att = par;
   }
    
-  public void metb1176(int par) {
+  public void met1176(object par) {
     att = par;
   }
    
-  public void metb1177(int par) {
+  public void met1177(object par) {
     att = par;
   }
    
-  public void metb1178(int par) {
+  public void met1178(object par) {
     att = par;
   }
    
-  public void metb1179(int par) {
+  public void met1179(object par) {
     att = par;
   }
    
-  public void metb1180(int par) {
+  public void met1180(object par) {
     att = par;
   }
    
-  public void metb1181(int par) {
+  public void met1181(object par) {
     att = par;
   }
    
-  public void metb1182(int par) {
+  public void met1182(object par) {
     att = par;
   }
    
-  public void metb1183(int par) {
+  public void met1183(object par) {
     att = par;
   }
    
-  public void metb1184(int par) {
+  public void met1184(object par) {
     att = par;
   }
    
-  public void metb1185(int par) {
+  public void met1185(object par) {
     att = par;
   }
    
-  public void metb1186(int par) {
+  public void met1186(object par) {
     att = par;
   }
    
-  public void metb1187(int par) {
+  public void met1187(object par) {
     att = par;
   }
    
-  public void metb1188(int par) {
+  public void met1188(object par) {
     att = par;
   }
    
-  public void metb1189(int par) {
+  public void met1189(object par) {
     att = par;
   }
    
-  public void metb1190(int par) {
+  public void met1190(object par) {
     att = par;
   }
    
-  public void metb1191(int par) {
+  public void met1191(object par) {
     att = par;
   }
    
-  public void metb1192(int par) {
+  public void met1192(object par) {
     att = par;
   }
    
-  public void metb1193(int par) {
+  public void met1193(object par) {
     att = par;
   }
    
-  public void metb1194(int par) {
+  public void met1194(object par) {
     att = par;
   }
    
-  public void metb1195(int par) {
+  public void met1195(object par) {
     att = par;
   }
    
-  public void metb1196(int par) {
+  public void met1196(object par) {
     att = par;
   }
    
-  public void metb1197(int par) {
+  public void met1197(object par) {
     att = par;
   }
    
-  public void metb1198(int par) {
+  public void met1198(object par) {
     att = par;
   }
    
-  public void metb1199(int par) {
+  public void met1199(object par) {
     att = par;
   }
    
-  public void metb1200(int par) {
+  public void met1200(object par) {
     att = par;
   }
    
-  public void metb1201(int par) {
+  public void met1201(object par) {
     att = par;
   }
    
-  public void metb1202(int par) {
+  public void met1202(object par) {
     att = par;
   }
    
-  public void metb1203(int par) {
+  public void met1203(object par) {
     att = par;
   }
    
-  public void metb1204(int par) {
+  public void met1204(object par) {
     att = par;
   }
    
-  public void metb1205(int par) {
+  public void met1205(object par) {
     att = par;
   }
    
-  public void metb1206(int par) {
+  public void met1206(object par) {
     att = par;
   }
    
-  public void metb1207(int par) {
+  public void met1207(object par) {
     att = par;
   }
    
-  public void metb1208(int par) {
+  public void met1208(object par) {
     att = par;
   }
    
-  public void metb1209(int par) {
+  public void met1209(object par) {
     att = par;
   }
    
-  public void metb1210(int par) {
+  public void met1210(object par) {
     att = par;
   }
    
-  public void metb1211(int par) {
+  public void met1211(object par) {
     att = par;
   }
    
-  public void metb1212(int par) {
+  public void met1212(object par) {
     att = par;
   }
    
-  public void metb1213(int par) {
+  public void met1213(object par) {
     att = par;
   }
    
-  public void metb1214(int par) {
+  public void met1214(object par) {
     att = par;
   }
    
-  public void metb1215(int par) {
+  public void met1215(object par) {
     att = par;
   }
    
-  public void metb1216(int par) {
+  public void met1216(object par) {
     att = par;
   }
    
-  public void metb1217(int par) {
+  public void met1217(object par) {
     att = par;
   }
    
-  public void metb1218(int par) {
+  public void met1218(object par) {
     att = par;
   }
    
-  public void metb1219(int par) {
+  public void met1219(object par) {
     att = par;
   }
    
-  public void metb1220(int par) {
+  public void met1220(object par) {
     att = par;
   }
    
-  public void metb1221(int par) {
+  public void met1221(object par) {
     att = par;
   }
    
-  public void metb1222(int par) {
+  public void met1222(object par) {
     att = par;
   }
    
-  public void metb1223(int par) {
+  public void met1223(object par) {
     att = par;
   }
    
-  public void metb1224(int par) {
+  public void met1224(object par) {
     att = par;
   }
    
-  public void metb1225(int par) {
+  public void met1225(object par) {
     att = par;
   }
    
-  public void metb1226(int par) {
+  public void met1226(object par) {
     att = par;
   }
    
-  public void metb1227(int par) {
+  public void met1227(object par) {
     att = par;
   }
    
-  public void metb1228(int par) {
+  public void met1228(object par) {
     att = par;
   }
    
-  public void metb1229(int par) {
+  public void met1229(object par) {
     att = par;
   }
    
-  public void metb1230(int par) {
+  public void met1230(object par) {
     att = par;
   }
    
-  public void metb1231(int par) {
+  public void met1231(object par) {
     att = par;
   }
    
-  public void metb1232(int par) {
+  public void met1232(object par) {
     att = par;
   }
    
-  public void metb1233(int par) {
+  public void met1233(object par) {
     att = par;
   }
    
-  public void metb1234(int par) {
+  public void met1234(object par) {
     att = par;
   }
    
-  public void metb1235(int par) {
+  public void met1235(object par) {
     att = par;
   }
    
-  public void metb1236(int par) {
+  public void met1236(object par) {
     att = par;
   }
    
-  public void metb1237(int par) {
+  public void met1237(object par) {
     att = par;
   }
    
-  public void metb1238(int par) {
+  public void met1238(object par) {
     att = par;
   }
    
-  public void metb1239(int par) {
+  public void met1239(object par) {
     att = par;
   }
    
-  public void metb1240(int par) {
+  public void met1240(object par) {
     att = par;
   }
    
-  public void metb1241(int par) {
+  public void met1241(object par) {
     att = par;
   }
    
-  public void metb1242(int par) {
+  public void met1242(object par) {
     att = par;
   }
    
-  public void metb1243(int par) {
+  public void met1243(object par) {
     att = par;
   }
    
-  public void metb1244(int par) {
+  public void met1244(object par) {
     att = par;
   }
    
-  public void metb1245(int par) {
+  public void met1245(object par) {
     att = par;
   }
    
-  public void metb1246(int par) {
+  public void met1246(object par) {
     att = par;
   }
    
-  public void metb1247(int par) {
+  public void met1247(object par) {
     att = par;
   }
    
-  public void metb1248(int par) {
+  public void met1248(object par) {
     att = par;
   }
    
-  public void metb1249(int par) {
+  public void met1249(object par) {
     att = par;
   }
    
-  public void metb1250(int par) {
+  public void met1250(object par) {
     att = par;
   }
    
-  public void metb1251(int par) {
+  public void met1251(object par) {
     att = par;
   }
    
-  public void metb1252(int par) {
+  public void met1252(object par) {
     att = par;
   }
    
-  public void metb1253(int par) {
+  public void met1253(object par) {
     att = par;
   }
    
-  public void metb1254(int par) {
+  public void met1254(object par) {
     att = par;
   }
    
-  public void metb1255(int par) {
+  public void met1255(object par) {
     att = par;
   }
    
-  public void metb1256(int par) {
+  public void met1256(object par) {
     att = par;
   }
    
-  public void metb1257(int par) {
+  public void met1257(object par) {
     att = par;
   }
    
-  public void metb1258(int par) {
+  public void met1258(object par) {
     att = par;
   }
    
-  public void metb1259(int par) {
+  public void met1259(object par) {
     att = par;
   }
    
-  public void metb1260(int par) {
+  public void met1260(object par) {
     att = par;
   }
    
-  public void metb1261(int par) {
+  public void met1261(object par) {
     att = par;
   }
    
-  public void metb1262(int par) {
+  public void met1262(object par) {
     att = par;
   }
    
-  public void metb1263(int par) {
+  public void met1263(object par) {
     att = par;
   }
    
-  public void metb1264(int par) {
+  public void met1264(object par) {
     att = par;
   }
    
-  public void metb1265(int par) {
+  public void met1265(object par) {
     att = par;
   }
    
-  public void metb1266(int par) {
+  public void met1266(object par) {
     att = par;
   }
    
-  public void metb1267(int par) {
+  public void met1267(object par) {
     att = par;
   }
    
-  public void metb1268(int par) {
+  public void met1268(object par) {
     att = par;
   }
    
-  public void metb1269(int par) {
+  public void met1269(object par) {
     att = par;
   }
    
-  public void metb1270(int par) {
+  public void met1270(object par) {
     att = par;
   }
    
-  public void metb1271(int par) {
+  public void met1271(object par) {
     att = par;
   }
    
-  public void metb1272(int par) {
+  public void met1272(object par) {
     att = par;
   }
    
-  public void metb1273(int par) {
+  public void met1273(object par) {
     att = par;
   }
    
-  public void metb1274(int par) {
+  public void met1274(object par) {
     att = par;
   }
    
-  public void metb1275(int par) {
+  public void met1275(object par) {
     att = par;
   }
    
-  public void metb1276(int par) {
+  public void met1276(object par) {
     att = par;
   }
    
-  public void metb1277(int par) {
+  public void met1277(object par) {
     att = par;
   }
    
-  public void metb1278(int par) {
+  public void met1278(object par) {
     att = par;
   }
    
-  public void metb1279(int par) {
+  public void met1279(object par) {
     att = par;
   }
    
-  public void metb1280(int par) {
+  public void met1280(object par) {
     att = par;
   }
    
-  public void metb1281(int par) {
+  public void met1281(object par) {
     att = par;
   }
    
-  public void metb1282(int par) {
+  public void met1282(object par) {
     att = par;
   }
    
-  public void metb1283(int par) {
+  public void met1283(object par) {
     att = par;
   }
    
-  public void metb1284(int par) {
+  public void met1284(object par) {
     att = par;
   }
    
-  public void metb1285(int par) {
+  public void met1285(object par) {
     att = par;
   }
    
-  public void metb1286(int par) {
+  public void met1286(object par) {
     att = par;
   }
    
-  public void metb1287(int par) {
+  public void met1287(object par) {
     att = par;
   }
    
-  public void metb1288(int par) {
+  public void met1288(object par) {
     att = par;
   }
    
-  public void metb1289(int par) {
+  public void met1289(object par) {
     att = par;
   }
    
-  public void metb1290(int par) {
+  public void met1290(object par) {
     att = par;
   }
    
-  public void metb1291(int par) {
+  public void met1291(object par) {
     att = par;
   }
    
-  public void metb1292(int par) {
+  public void met1292(object par) {
     att = par;
   }
    
-  public void metb1293(int par) {
+  public void met1293(object par) {
     att = par;
   }
    
-  public void metb1294(int par) {
+  public void met1294(object par) {
     att = par;
   }
    
-  public void metb1295(int par) {
+  public void met1295(object par) {
     att = par;
   }
    
-  public void metb1296(int par) {
+  public void met1296(object par) {
     att = par;
   }
    
-  public void metb1297(int par) {
+  public void met1297(object par) {
     att = par;
   }
    
-  public void metb1298(int par) {
+  public void met1298(object par) {
     att = par;
   }
    
-  public void metb1299(int par) {
+  public void met1299(object par) {
     att = par;
   }
    
-  public void metb1300(int par) {
+  public void met1300(object par) {
     att = par;
   }
    
-  public void metb1301(int par) {
+  public void met1301(object par) {
     att = par;
   }
    
-  public void metb1302(int par) {
+  public void met1302(object par) {
     att = par;
   }
    
-  public void metb1303(int par) {
+  public void met1303(object par) {
     att = par;
   }
    
-  public void metb1304(int par) {
+  public void met1304(object par) {
     att = par;
   }
    
-  public void metb1305(int par) {
+  public void met1305(object par) {
     att = par;
   }
    
-  public void metb1306(int par) {
+  public void met1306(object par) {
     att = par;
   }
    
-  public void metb1307(int par) {
+  public void met1307(object par) {
     att = par;
   }
    
-  public void metb1308(int par) {
+  public void met1308(object par) {
     att = par;
   }
    
-  public void metb1309(int par) {
+  public void met1309(object par) {
     att = par;
   }
    
-  public void metb1310(int par) {
+  public void met1310(object par) {
     att = par;
   }
    
-  public void metb1311(int par) {
+  public void met1311(object par) {
     att = par;
   }
    
-  public void metb1312(int par) {
+  public void met1312(object par) {
     att = par;
   }
    
-  public void metb1313(int par) {
+  public void met1313(object par) {
     att = par;
   }
    
-  public void metb1314(int par) {
+  public void met1314(object par) {
     att = par;
   }
    
-  public void metb1315(int par) {
+  public void met1315(object par) {
     att = par;
   }
    
-  public void metb1316(int par) {
+  public void met1316(object par) {
     att = par;
   }
    
-  public void metb1317(int par) {
+  public void met1317(object par) {
     att = par;
   }
    
-  public void metb1318(int par) {
+  public void met1318(object par) {
     att = par;
   }
    
-  public void metb1319(int par) {
+  public void met1319(object par) {
     att = par;
   }
    
-  public void metb1320(int par) {
+  public void met1320(object par) {
     att = par;
   }
    
-  public void metb1321(int par) {
+  public void met1321(object par) {
     att = par;
   }
    
-  public void metb1322(int par) {
+  public void met1322(object par) {
     att = par;
   }
    
-  public void metb1323(int par) {
+  public void met1323(object par) {
     att = par;
   }
    
-  public void metb1324(int par) {
+  public void met1324(object par) {
     att = par;
   }
    
-  public void metb1325(int par) {
+  public void met1325(object par) {
     att = par;
   }
    
-  public void metb1326(int par) {
+  public void met1326(object par) {
     att = par;
   }
    
-  public void metb1327(int par) {
+  public void met1327(object par) {
     att = par;
   }
    
-  public void metb1328(int par) {
+  public void met1328(object par) {
     att = par;
   }
    
-  public void metb1329(int par) {
+  public void met1329(object par) {
     att = par;
   }
    
-  public void metb1330(int par) {
+  public void met1330(object par) {
     att = par;
   }
    
-  public void metb1331(int par) {
+  public void met1331(object par) {
     att = par;
   }
    
-  public void metb1332(int par) {
+  public void met1332(object par) {
     att = par;
   }
    
-  public void metb1333(int par) {
+  public void met1333(object par) {
     att = par;
   }
    
-  public void metb1334(int par) {
+  public void met1334(object par) {
     att = par;
   }
    
-  public void metb1335(int par) {
+  public void met1335(object par) {
     att = par;
   }
    
-  public void metb1336(int par) {
+  public void met1336(object par) {
     att = par;
   }
    
-  public void metb1337(int par) {
+  public void met1337(object par) {
     att = par;
   }
    
-  public void metb1338(int par) {
+  public void met1338(object par) {
     att = par;
   }
    
-  public void metb1339(int par) {
+  public void met1339(object par) {
     att = par;
   }
    
-  public void metb1340(int par) {
+  public void met1340(object par) {
     att = par;
   }
    
-  public void metb1341(int par) {
+  public void met1341(object par) {
     att = par;
   }
    
-  public void metb1342(int par) {
+  public void met1342(object par) {
     att = par;
   }
    
-  public void metb1343(int par) {
+  public void met1343(object par) {
     att = par;
   }
    
-  public void metb1344(int par) {
+  public void met1344(object par) {
     att = par;
   }
    
-  public void metb1345(int par) {
+  public void met1345(object par) {
     att = par;
   }
    
-  public void metb1346(int par) {
+  public void met1346(object par) {
     att = par;
   }
    
-  public void metb1347(int par) {
+  public void met1347(object par) {
     att = par;
   }
    
-  public void metb1348(int par) {
+  public void met1348(object par) {
     att = par;
   }
    
-  public void metb1349(int par) {
+  public void met1349(object par) {
     att = par;
   }
    
-  public void metb1350(int par) {
+  public void met1350(object par) {
     att = par;
   }
    
-  public void metb1351(int par) {
+  public void met1351(object par) {
     att = par;
   }
    
-  public void metb1352(int par) {
+  public void met1352(object par) {
     att = par;
   }
    
-  public void metb1353(int par) {
+  public void met1353(object par) {
     att = par;
   }
    
-  public void metb1354(int par) {
+  public void met1354(object par) {
     att = par;
   }
    
-  public void metb1355(int par) {
+  public void met1355(object par) {
     att = par;
   }
    
-  public void metb1356(int par) {
+  public void met1356(object par) {
     att = par;
   }
    
-  public void metb1357(int par) {
+  public void met1357(object par) {
     att = par;
   }
    
-  public void metb1358(int par) {
+  public void met1358(object par) {
     att = par;
   }
    
-  public void metb1359(int par) {
+  public void met1359(object par) {
     att = par;
   }
    
-  public void metb1360(int par) {
+  public void met1360(object par) {
     att = par;
   }
    
-  public void metb1361(int par) {
+  public void met1361(object par) {
     att = par;
   }
    
-  public void metb1362(int par) {
+  public void met1362(object par) {
     att = par;
   }
    
-  public void metb1363(int par) {
+  public void met1363(object par) {
     att = par;
   }
    
-  public void metb1364(int par) {
+  public void met1364(object par) {
     att = par;
   }
    
-  public void metb1365(int par) {
+  public void met1365(object par) {
     att = par;
   }
    
-  public void metb1366(int par) {
+  public void met1366(object par) {
     att = par;
   }
    
-  public void metb1367(int par) {
+  public void met1367(object par) {
     att = par;
   }
    
-  public void metb1368(int par) {
+  public void met1368(object par) {
     att = par;
   }
    
-  public void metb1369(int par) {
+  public void met1369(object par) {
     att = par;
   }
    
-  public void metb1370(int par) {
+  public void met1370(object par) {
     att = par;
   }
    
-  public void metb1371(int par) {
+  public void met1371(object par) {
     att = par;
   }
    
-  public void metb1372(int par) {
+  public void met1372(object par) {
     att = par;
   }
    
-  public void metb1373(int par) {
+  public void met1373(object par) {
     att = par;
   }
    
-  public void metb1374(int par) {
+  public void met1374(object par) {
     att = par;
   }
    
-  public void metb1375(int par) {
+  public void met1375(object par) {
     att = par;
   }
    
-  public void metb1376(int par) {
+  public void met1376(object par) {
     att = par;
   }
    
-  public void metb1377(int par) {
+  public void met1377(object par) {
     att = par;
   }
    
-  public void metb1378(int par) {
+  public void met1378(object par) {
     att = par;
   }
    
-  public void metb1379(int par) {
+  public void met1379(object par) {
     att = par;
   }
    
-  public void metb1380(int par) {
+  public void met1380(object par) {
     att = par;
   }
    
-  public void metb1381(int par) {
+  public void met1381(object par) {
     att = par;
   }
    
-  public void metb1382(int par) {
+  public void met1382(object par) {
     att = par;
   }
    
-  public void metb1383(int par) {
+  public void met1383(object par) {
     att = par;
   }
    
-  public void metb1384(int par) {
+  public void met1384(object par) {
     att = par;
   }
    
-  public void metb1385(int par) {
+  public void met1385(object par) {
     att = par;
   }
    
-  public void metb1386(int par) {
+  public void met1386(object par) {
     att = par;
   }
    
-  public void metb1387(int par) {
+  public void met1387(object par) {
     att = par;
   }
    
-  public void metb1388(int par) {
+  public void met1388(object par) {
     att = par;
   }
    
-  public void metb1389(int par) {
+  public void met1389(object par) {
     att = par;
   }
    
-  public void metb1390(int par) {
+  public void met1390(object par) {
     att = par;
   }
    
-  public void metb1391(int par) {
+  public void met1391(object par) {
     att = par;
   }
    
-  public void metb1392(int par) {
+  public void met1392(object par) {
     att = par;
   }
    
-  public void metb1393(int par) {
+  public void met1393(object par) {
     att = par;
   }
    
-  public void metb1394(int par) {
+  public void met1394(object par) {
     att = par;
   }
    
-  public void metb1395(int par) {
+  public void met1395(object par) {
     att = par;
   }
    
-  public void metb1396(int par) {
+  public void met1396(object par) {
     att = par;
   }
    
-  public void metb1397(int par) {
+  public void met1397(object par) {
     att = par;
   }
    
-  public void metb1398(int par) {
+  public void met1398(object par) {
     att = par;
   }
    
-  public void metb1399(int par) {
+  public void met1399(object par) {
     att = par;
   }
    
-  public void metb1400(int par) {
+  public void met1400(object par) {
     att = par;
   }
    
-  public void metb1401(int par) {
+  public void met1401(object par) {
     att = par;
   }
    
-  public void metb1402(int par) {
+  public void met1402(object par) {
     att = par;
   }
    
-  public void metb1403(int par) {
+  public void met1403(object par) {
     att = par;
   }
    
-  public void metb1404(int par) {
+  public void met1404(object par) {
     att = par;
   }
    
-  public void metb1405(int par) {
+  public void met1405(object par) {
     att = par;
   }
    
-  public void metb1406(int par) {
+  public void met1406(object par) {
     att = par;
   }
    
-  public void metb1407(int par) {
+  public void met1407(object par) {
     att = par;
   }
    
-  public void metb1408(int par) {
+  public void met1408(object par) {
     att = par;
   }
    
-  public void metb1409(int par) {
+  public void met1409(object par) {
     att = par;
   }
    
-  public void metb1410(int par) {
+  public void met1410(object par) {
     att = par;
   }
    
-  public void metb1411(int par) {
+  public void met1411(object par) {
     att = par;
   }
    
-  public void metb1412(int par) {
+  public void met1412(object par) {
     att = par;
   }
    
-  public void metb1413(int par) {
+  public void met1413(object par) {
     att = par;
   }
    
-  public void metb1414(int par) {
+  public void met1414(object par) {
     att = par;
   }
    
-  public void metb1415(int par) {
+  public void met1415(object par) {
     att = par;
   }
    
-  public void metb1416(int par) {
+  public void met1416(object par) {
     att = par;
   }
    
-  public void metb1417(int par) {
+  public void met1417(object par) {
     att = par;
   }
    
-  public void metb1418(int par) {
+  public void met1418(object par) {
     att = par;
   }
    
-  public void metb1419(int par) {
+  public void met1419(object par) {
     att = par;
   }
    
-  public void metb1420(int par) {
+  public void met1420(object par) {
     att = par;
   }
    
-  public void metb1421(int par) {
+  public void met1421(object par) {
     att = par;
   }
    
-  public void metb1422(int par) {
+  public void met1422(object par) {
     att = par;
   }
    
-  public void metb1423(int par) {
+  public void met1423(object par) {
     att = par;
   }
    
-  public void metb1424(int par) {
+  public void met1424(object par) {
     att = par;
   }
    
-  public void metb1425(int par) {
+  public void met1425(object par) {
     att = par;
   }
    
-  public void metb1426(int par) {
+  public void met1426(object par) {
     att = par;
   }
    
-  public void metb1427(int par) {
+  public void met1427(object par) {
     att = par;
   }
    
-  public void metb1428(int par) {
+  public void met1428(object par) {
     att = par;
   }
    
-  public void metb1429(int par) {
+  public void met1429(object par) {
     att = par;
   }
    
-  public void metb1430(int par) {
+  public void met1430(object par) {
     att = par;
   }
    
-  public void metb1431(int par) {
+  public void met1431(object par) {
     att = par;
   }
    
-  public void metb1432(int par) {
+  public void met1432(object par) {
     att = par;
   }
    
-  public void metb1433(int par) {
+  public void met1433(object par) {
     att = par;
   }
    
-  public void metb1434(int par) {
+  public void met1434(object par) {
     att = par;
   }
    
-  public void metb1435(int par) {
+  public void met1435(object par) {
     att = par;
   }
    
-  public void metb1436(int par) {
+  public void met1436(object par) {
     att = par;
   }
    
-  public void metb1437(int par) {
+  public void met1437(object par) {
     att = par;
   }
    
-  public void metb1438(int par) {
+  public void met1438(object par) {
     att = par;
   }
    
-  public void metb1439(int par) {
+  public void met1439(object par) {
     att = par;
   }
    
-  public void metb1440(int par) {
+  public void met1440(object par) {
     att = par;
   }
    
-  public void metb1441(int par) {
+  public void met1441(object par) {
     att = par;
   }
    
-  public void metb1442(int par) {
+  public void met1442(object par) {
     att = par;
   }
    
-  public void metb1443(int par) {
+  public void met1443(object par) {
     att = par;
   }
    
-  public void metb1444(int par) {
+  public void met1444(object par) {
     att = par;
   }
    
-  public void metb1445(int par) {
+  public void met1445(object par) {
     att = par;
   }
    
-  public void metb1446(int par) {
+  public void met1446(object par) {
     att = par;
   }
    
-  public void metb1447(int par) {
+  public void met1447(object par) {
     att = par;
   }
    
-  public void metb1448(int par) {
+  public void met1448(object par) {
     att = par;
   }
    
-  public void metb1449(int par) {
+  public void met1449(object par) {
     att = par;
   }
    
-  public void metb1450(int par) {
+  public void met1450(object par) {
     att = par;
   }
    
-  public void metb1451(int par) {
+  public void met1451(object par) {
     att = par;
   }
    
-  public void metb1452(int par) {
+  public void met1452(object par) {
     att = par;
   }
    
-  public void metb1453(int par) {
+  public void met1453(object par) {
     att = par;
   }
    
-  public void metb1454(int par) {
+  public void met1454(object par) {
     att = par;
   }
    
-  public void metb1455(int par) {
+  public void met1455(object par) {
     att = par;
   }
    
-  public void metb1456(int par) {
+  public void met1456(object par) {
     att = par;
   }
    
-  public void metb1457(int par) {
+  public void met1457(object par) {
     att = par;
   }
    
-  public void metb1458(int par) {
+  public void met1458(object par) {
     att = par;
   }
    
-  public void metb1459(int par) {
+  public void met1459(object par) {
     att = par;
   }
    
-  public void metb1460(int par) {
+  public void met1460(object par) {
     att = par;
   }
    
-  public void metb1461(int par) {
+  public void met1461(object par) {
     att = par;
   }
    
-  public void metb1462(int par) {
+  public void met1462(object par) {
     att = par;
   }
    
-  public void metb1463(int par) {
+  public void met1463(object par) {
     att = par;
   }
    
-  public void metb1464(int par) {
+  public void met1464(object par) {
     att = par;
   }
    
-  public void metb1465(int par) {
+  public void met1465(object par) {
     att = par;
   }
    
-  public void metb1466(int par) {
+  public void met1466(object par) {
     att = par;
   }
    
-  public void metb1467(int par) {
+  public void met1467(object par) {
     att = par;
   }
    
-  public void metb1468(int par) {
+  public void met1468(object par) {
     att = par;
   }
    
-  public void metb1469(int par) {
+  public void met1469(object par) {
     att = par;
   }
    
-  public void metb1470(int par) {
+  public void met1470(object par) {
     att = par;
   }
    
-  public void metb1471(int par) {
+  public void met1471(object par) {
     att = par;
   }
    
-  public void metb1472(int par) {
+  public void met1472(object par) {
     att = par;
   }
    
-  public void metb1473(int par) {
+  public void met1473(object par) {
     att = par;
   }
    
-  public void metb1474(int par) {
+  public void met1474(object par) {
     att = par;
   }
    
-  public void metb1475(int par) {
+  public void met1475(object par) {
     att = par;
   }
    
-  public void metb1476(int par) {
+  public void met1476(object par) {
     att = par;
   }
    
-  public void metb1477(int par) {
+  public void met1477(object par) {
     att = par;
   }
    
-  public void metb1478(int par) {
+  public void met1478(object par) {
     att = par;
   }
    
-  public void metb1479(int par) {
+  public void met1479(object par) {
     att = par;
   }
    
-  public void metb1480(int par) {
+  public void met1480(object par) {
     att = par;
   }
    
-  public void metb1481(int par) {
+  public void met1481(object par) {
     att = par;
   }
    
-  public void metb1482(int par) {
+  public void met1482(object par) {
     att = par;
   }
    
-  public void metb1483(int par) {
+  public void met1483(object par) {
     att = par;
   }
    
-  public void metb1484(int par) {
+  public void met1484(object par) {
     att = par;
   }
    
-  public void metb1485(int par) {
+  public void met1485(object par) {
     att = par;
   }
    
-  public void metb1486(int par) {
+  public void met1486(object par) {
     att = par;
   }
    
-  public void metb1487(int par) {
+  public void met1487(object par) {
     att = par;
   }
    
-  public void metb1488(int par) {
+  public void met1488(object par) {
     att = par;
   }
    
-  public void metb1489(int par) {
+  public void met1489(object par) {
     att = par;
   }
    
-  public void metb1490(int par) {
+  public void met1490(object par) {
     att = par;
   }
    
-  public void metb1491(int par) {
+  public void met1491(object par) {
     att = par;
   }
    
-  public void metb1492(int par) {
+  public void met1492(object par) {
     att = par;
   }
    
-  public void metb1493(int par) {
+  public void met1493(object par) {
     att = par;
   }
    
-  public void metb1494(int par) {
+  public void met1494(object par) {
     att = par;
   }
    
-  public void metb1495(int par) {
+  public void met1495(object par) {
     att = par;
   }
    
-  public void metb1496(int par) {
+  public void met1496(object par) {
     att = par;
   }
    
-  public void metb1497(int par) {
+  public void met1497(object par) {
     att = par;
   }
    
-  public void metb1498(int par) {
+  public void met1498(object par) {
     att = par;
   }
    
-  public void metb1499(int par) {
+  public void met1499(object par) {
     att = par;
   }
    
-  public void metb1500(int par) {
+  public void met1500(object par) {
     att = par;
   }
    
-  public void metb1501(int par) {
+  public void met1501(object par) {
     att = par;
   }
    
-  public void metb1502(int par) {
+  public void met1502(object par) {
     att = par;
   }
    
-  public void metb1503(int par) {
+  public void met1503(object par) {
     att = par;
   }
    
-  public void metb1504(int par) {
+  public void met1504(object par) {
     att = par;
   }
    
-  public void metb1505(int par) {
+  public void met1505(object par) {
     att = par;
   }
    
-  public void metb1506(int par) {
+  public void met1506(object par) {
     att = par;
   }
    
-  public void metb1507(int par) {
+  public void met1507(object par) {
     att = par;
   }
    
-  public void metb1508(int par) {
+  public void met1508(object par) {
     att = par;
   }
    
-  public void metb1509(int par) {
+  public void met1509(object par) {
     att = par;
   }
    
-  public void metb1510(int par) {
+  public void met1510(object par) {
     att = par;
   }
    
-  public void metb1511(int par) {
+  public void met1511(object par) {
     att = par;
   }
    
-  public void metb1512(int par) {
+  public void met1512(object par) {
     att = par;
   }
    
-  public void metb1513(int par) {
+  public void met1513(object par) {
     att = par;
   }
    
-  public void metb1514(int par) {
+  public void met1514(object par) {
     att = par;
   }
    
-  public void metb1515(int par) {
+  public void met1515(object par) {
     att = par;
   }
    
-  public void metb1516(int par) {
+  public void met1516(object par) {
     att = par;
   }
    
-  public void metb1517(int par) {
+  public void met1517(object par) {
     att = par;
   }
    
-  public void metb1518(int par) {
+  public void met1518(object par) {
     att = par;
   }
    
-  public void metb1519(int par) {
+  public void met1519(object par) {
     att = par;
   }
    
-  public void metb1520(int par) {
+  public void met1520(object par) {
     att = par;
   }
    
-  public void metb1521(int par) {
+  public void met1521(object par) {
     att = par;
   }
    
-  public void metb1522(int par) {
+  public void met1522(object par) {
     att = par;
   }
    
-  public void metb1523(int par) {
+  public void met1523(object par) {
     att = par;
   }
    
-  public void metb1524(int par) {
+  public void met1524(object par) {
     att = par;
   }
    
-  public void metb1525(int par) {
+  public void met1525(object par) {
     att = par;
   }
    
-  public void metb1526(int par) {
+  public void met1526(object par) {
     att = par;
   }
    
-  public void metb1527(int par) {
+  public void met1527(object par) {
     att = par;
   }
    
-  public void metb1528(int par) {
+  public void met1528(object par) {
     att = par;
   }
    
-  public void metb1529(int par) {
+  public void met1529(object par) {
     att = par;
   }
    
-  public void metb1530(int par) {
+  public void met1530(object par) {
     att = par;
   }
    
-  public void metb1531(int par) {
+  public void met1531(object par) {
     att = par;
   }
    
-  public void metb1532(int par) {
+  public void met1532(object par) {
     att = par;
   }
    
-  public void metb1533(int par) {
+  public void met1533(object par) {
     att = par;
   }
    
-  public void metb1534(int par) {
+  public void met1534(object par) {
     att = par;
   }
    
-  public void metb1535(int par) {
+  public void met1535(object par) {
     att = par;
   }
    
-  public void metb1536(int par) {
+  public void met1536(object par) {
     att = par;
   }
    
-  public void metb1537(int par) {
+  public void met1537(object par) {
     att = par;
   }
    
-  public void metb1538(int par) {
+  public void met1538(object par) {
     att = par;
   }
    
-  public void metb1539(int par) {
+  public void met1539(object par) {
     att = par;
   }
    
-  public void metb1540(int par) {
+  public void met1540(object par) {
     att = par;
   }
    
-  public void metb1541(int par) {
+  public void met1541(object par) {
     att = par;
   }
    
-  public void metb1542(int par) {
+  public void met1542(object par) {
     att = par;
   }
    
-  public void metb1543(int par) {
+  public void met1543(object par) {
     att = par;
   }
    
-  public void metb1544(int par) {
+  public void met1544(object par) {
     att = par;
   }
    
-  public void metb1545(int par) {
+  public void met1545(object par) {
     att = par;
   }
    
-  public void metb1546(int par) {
+  public void met1546(object par) {
     att = par;
   }
    
-  public void metb1547(int par) {
+  public void met1547(object par) {
     att = par;
   }
    
-  public void metb1548(int par) {
+  public void met1548(object par) {
     att = par;
   }
    
-  public void metb1549(int par) {
+  public void met1549(object par) {
     att = par;
   }
    
-  public void metb1550(int par) {
+  public void met1550(object par) {
     att = par;
   }
    
-  public void metb1551(int par) {
+  public void met1551(object par) {
     att = par;
   }
    
-  public void metb1552(int par) {
+  public void met1552(object par) {
     att = par;
   }
    
-  public void metb1553(int par) {
+  public void met1553(object par) {
     att = par;
   }
    
-  public void metb1554(int par) {
+  public void met1554(object par) {
     att = par;
   }
    
-  public void metb1555(int par) {
+  public void met1555(object par) {
     att = par;
   }
    
-  public void metb1556(int par) {
+  public void met1556(object par) {
     att = par;
   }
    
-  public void metb1557(int par) {
+  public void met1557(object par) {
     att = par;
   }
    
-  public void metb1558(int par) {
+  public void met1558(object par) {
     att = par;
   }
    
-  public void metb1559(int par) {
+  public void met1559(object par) {
     att = par;
   }
    
-  public void metb1560(int par) {
+  public void met1560(object par) {
     att = par;
   }
    
-  public void metb1561(int par) {
+  public void met1561(object par) {
     att = par;
   }
    
-  public void metb1562(int par) {
+  public void met1562(object par) {
     att = par;
   }
    
-  public void metb1563(int par) {
+  public void met1563(object par) {
     att = par;
   }
    
-  public void metb1564(int par) {
+  public void met1564(object par) {
     att = par;
   }
    
-  public void metb1565(int par) {
+  public void met1565(object par) {
     att = par;
   }
    
-  public void metb1566(int par) {
+  public void met1566(object par) {
     att = par;
   }
    
-  public void metb1567(int par) {
+  public void met1567(object par) {
     att = par;
   }
    
-  public void metb1568(int par) {
+  public void met1568(object par) {
     att = par;
   }
    
-  public void metb1569(int par) {
+  public void met1569(object par) {
     att = par;
   }
    
-  public void metb1570(int par) {
+  public void met1570(object par) {
     att = par;
   }
    
-  public void metb1571(int par) {
+  public void met1571(object par) {
     att = par;
   }
    
-  public void metb1572(int par) {
+  public void met1572(object par) {
     att = par;
   }
    
-  public void metb1573(int par) {
+  public void met1573(object par) {
     att = par;
   }
    
-  public void metb1574(int par) {
+  public void met1574(object par) {
     att = par;
   }
    
-  public void metb1575(int par) {
+  public void met1575(object par) {
     att = par;
   }
    
-  public void metb1576(int par) {
+  public void met1576(object par) {
     att = par;
   }
    
-  public void metb1577(int par) {
+  public void met1577(object par) {
     att = par;
   }
    
-  public void metb1578(int par) {
+  public void met1578(object par) {
     att = par;
   }
    
-  public void metb1579(int par) {
+  public void met1579(object par) {
     att = par;
   }
    
-  public void metb1580(int par) {
+  public void met1580(object par) {
     att = par;
   }
    
-  public void metb1581(int par) {
+  public void met1581(object par) {
     att = par;
   }
    
-  public void metb1582(int par) {
+  public void met1582(object par) {
     att = par;
   }
    
-  public void metb1583(int par) {
+  public void met1583(object par) {
     att = par;
   }
    
-  public void metb1584(int par) {
+  public void met1584(object par) {
     att = par;
   }
    
-  public void metb1585(int par) {
+  public void met1585(object par) {
     att = par;
   }
    
-  public void metb1586(int par) {
+  public void met1586(object par) {
     att = par;
   }
    
-  public void metb1587(int par) {
+  public void met1587(object par) {
     att = par;
   }
    
-  public void metb1588(int par) {
+  public void met1588(object par) {
     att = par;
   }
    
-  public void metb1589(int par) {
+  public void met1589(object par) {
     att = par;
   }
    
-  public void metb1590(int par) {
+  public void met1590(object par) {
     att = par;
   }
    
-  public void metb1591(int par) {
+  public void met1591(object par) {
     att = par;
   }
    
-  public void metb1592(int par) {
+  public void met1592(object par) {
     att = par;
   }
    
-  public void metb1593(int par) {
+  public void met1593(object par) {
     att = par;
   }
    
-  public void metb1594(int par) {
+  public void met1594(object par) {
     att = par;
   }
    
-  public void metb1595(int par) {
+  public void met1595(object par) {
     att = par;
   }
    
-  public void metb1596(int par) {
+  public void met1596(object par) {
     att = par;
   }
    
-  public void metb1597(int par) {
+  public void met1597(object par) {
     att = par;
   }
    
-  public void metb1598(int par) {
+  public void met1598(object par) {
     att = par;
   }
    
-  public void metb1599(int par) {
+  public void met1599(object par) {
     att = par;
   }
    
-  public void metb1600(int par) {
+  public void met1600(object par) {
     att = par;
   }
    
-  public void metb1601(int par) {
+  public void met1601(object par) {
     att = par;
   }
    
-  public void metb1602(int par) {
+  public void met1602(object par) {
     att = par;
   }
    
-  public void metb1603(int par) {
+  public void met1603(object par) {
     att = par;
   }
    
-  public void metb1604(int par) {
+  public void met1604(object par) {
     att = par;
   }
    
-  public void metb1605(int par) {
+  public void met1605(object par) {
     att = par;
   }
    
-  public void metb1606(int par) {
+  public void met1606(object par) {
     att = par;
   }
    
-  public void metb1607(int par) {
+  public void met1607(object par) {
     att = par;
   }
    
-  public void metb1608(int par) {
+  public void met1608(object par) {
     att = par;
   }
    
-  public void metb1609(int par) {
+  public void met1609(object par) {
     att = par;
   }
    
-  public void metb1610(int par) {
+  public void met1610(object par) {
     att = par;
   }
    
-  public void metb1611(int par) {
+  public void met1611(object par) {
     att = par;
   }
    
-  public void metb1612(int par) {
+  public void met1612(object par) {
     att = par;
   }
    
-  public void metb1613(int par) {
+  public void met1613(object par) {
     att = par;
   }
    
-  public void metb1614(int par) {
+  public void met1614(object par) {
     att = par;
   }
    
-  public void metb1615(int par) {
+  public void met1615(object par) {
     att = par;
   }
    
-  public void metb1616(int par) {
+  public void met1616(object par) {
     att = par;
   }
    
-  public void metb1617(int par) {
+  public void met1617(object par) {
     att = par;
   }
    
-  public void metb1618(int par) {
+  public void met1618(object par) {
     att = par;
   }
    
-  public void metb1619(int par) {
+  public void met1619(object par) {
     att = par;
   }
    
-  public void metb1620(int par) {
+  public void met1620(object par) {
     att = par;
   }
    
-  public void metb1621(int par) {
+  public void met1621(object par) {
     att = par;
   }
    
-  public void metb1622(int par) {
+  public void met1622(object par) {
     att = par;
   }
    
-  public void metb1623(int par) {
+  public void met1623(object par) {
     att = par;
   }
    
-  public void metb1624(int par) {
+  public void met1624(object par) {
     att = par;
   }
    
-  public void metb1625(int par) {
+  public void met1625(object par) {
     att = par;
   }
    
-  public void metb1626(int par) {
+  public void met1626(object par) {
     att = par;
   }
    
-  public void metb1627(int par) {
+  public void met1627(object par) {
     att = par;
   }
    
-  public void metb1628(int par) {
+  public void met1628(object par) {
     att = par;
   }
    
-  public void metb1629(int par) {
+  public void met1629(object par) {
     att = par;
   }
    
-  public void metb1630(int par) {
+  public void met1630(object par) {
     att = par;
   }
    
-  public void metb1631(int par) {
+  public void met1631(object par) {
     att = par;
   }
    
-  public void metb1632(int par) {
+  public void met1632(object par) {
     att = par;
   }
    
-  public void metb1633(int par) {
+  public void met1633(object par) {
     att = par;
   }
    
-  public void metb1634(int par) {
+  public void met1634(object par) {
     att = par;
   }
    
-  public void metb1635(int par) {
+  public void met1635(object par) {
     att = par;
   }
    
-  public void metb1636(int par) {
+  public void met1636(object par) {
     att = par;
   }
    
-  public void metb1637(int par) {
+  public void met1637(object par) {
     att = par;
   }
    
-  public void metb1638(int par) {
+  public void met1638(object par) {
     att = par;
   }
    
-  public void metb1639(int par) {
+  public void met1639(object par) {
     att = par;
   }
    
-  public void metb1640(int par) {
+  public void met1640(object par) {
     att = par;
   }
    
-  public void metb1641(int par) {
+  public void met1641(object par) {
     att = par;
   }
    
-  public void metb1642(int par) {
+  public void met1642(object par) {
     att = par;
   }
    
-  public void metb1643(int par) {
+  public void met1643(object par) {
     att = par;
   }
    
-  public void metb1644(int par) {
+  public void met1644(object par) {
     att = par;
   }
    
-  public void metb1645(int par) {
+  public void met1645(object par) {
     att = par;
   }
    
-  public void metb1646(int par) {
+  public void met1646(object par) {
     att = par;
   }
    
-  public void metb1647(int par) {
+  public void met1647(object par) {
     att = par;
   }
    
-  public void metb1648(int par) {
+  public void met1648(object par) {
     att = par;
   }
    
-  public void metb1649(int par) {
+  public void met1649(object par) {
     att = par;
   }
    
-  public void metb1650(int par) {
+  public void met1650(object par) {
     att = par;
   }
    
-  public void metb1651(int par) {
+  public void met1651(object par) {
     att = par;
   }
    
-  public void metb1652(int par) {
+  public void met1652(object par) {
     att = par;
   }
    
-  public void metb1653(int par) {
+  public void met1653(object par) {
     att = par;
   }
    
-  public void metb1654(int par) {
+  public void met1654(object par) {
     att = par;
   }
    
-  public void metb1655(int par) {
+  public void met1655(object par) {
     att = par;
   }
    
-  public void metb1656(int par) {
+  public void met1656(object par) {
     att = par;
   }
    
-  public void metb1657(int par) {
+  public void met1657(object par) {
     att = par;
   }
    
-  public void metb1658(int par) {
+  public void met1658(object par) {
     att = par;
   }
    
-  public void metb1659(int par) {
+  public void met1659(object par) {
     att = par;
   }
    
-  public void metb1660(int par) {
+  public void met1660(object par) {
     att = par;
   }
    
-  public void metb1661(int par) {
+  public void met1661(object par) {
     att = par;
   }
    
-  public void metb1662(int par) {
+  public void met1662(object par) {
     att = par;
   }
    
-  public void metb1663(int par) {
+  public void met1663(object par) {
     att = par;
   }
    
-  public void metb1664(int par) {
+  public void met1664(object par) {
     att = par;
   }
    
-  public void metb1665(int par) {
+  public void met1665(object par) {
     att = par;
   }
    
-  public void metb1666(int par) {
+  public void met1666(object par) {
     att = par;
   }
    
-  public void metb1667(int par) {
+  public void met1667(object par) {
     att = par;
   }
    
-  public void metb1668(int par) {
+  public void met1668(object par) {
     att = par;
   }
    
-  public void metb1669(int par) {
+  public void met1669(object par) {
     att = par;
   }
    
-  public void metb1670(int par) {
+  public void met1670(object par) {
     att = par;
   }
    
-  public void metb1671(int par) {
+  public void met1671(object par) {
     att = par;
   }
    
-  public void metb1672(int par) {
+  public void met1672(object par) {
     att = par;
   }
    
-  public void metb1673(int par) {
+  public void met1673(object par) {
     att = par;
   }
    
-  public void metb1674(int par) {
+  public void met1674(object par) {
     att = par;
   }
    
-  public void metb1675(int par) {
+  public void met1675(object par) {
     att = par;
   }
    
-  public void metb1676(int par) {
+  public void met1676(object par) {
     att = par;
   }
    
-  public void metb1677(int par) {
+  public void met1677(object par) {
     att = par;
   }
    
-  public void metb1678(int par) {
+  public void met1678(object par) {
     att = par;
   }
    
-  public void metb1679(int par) {
+  public void met1679(object par) {
     att = par;
   }
    
-  public void metb1680(int par) {
+  public void met1680(object par) {
     att = par;
   }
    
-  public void metb1681(int par) {
+  public void met1681(object par) {
     att = par;
   }
    
-  public void metb1682(int par) {
+  public void met1682(object par) {
     att = par;
   }
    
-  public void metb1683(int par) {
+  public void met1683(object par) {
     att = par;
   }
    
-  public void metb1684(int par) {
+  public void met1684(object par) {
     att = par;
   }
    
-  public void metb1685(int par) {
+  public void met1685(object par) {
     att = par;
   }
    
-  public void metb1686(int par) {
+  public void met1686(object par) {
     att = par;
   }
    
-  public void metb1687(int par) {
+  public void met1687(object par) {
     att = par;
   }
    
-  public void metb1688(int par) {
+  public void met1688(object par) {
     att = par;
   }
    
-  public void metb1689(int par) {
+  public void met1689(object par) {
     att = par;
   }
    
-  public void metb1690(int par) {
+  public void met1690(object par) {
     att = par;
   }
    
-  public void metb1691(int par) {
+  public void met1691(object par) {
     att = par;
   }
    
-  public void metb1692(int par) {
+  public void met1692(object par) {
     att = par;
   }
    
-  public void metb1693(int par) {
+  public void met1693(object par) {
     att = par;
   }
    
-  public void metb1694(int par) {
+  public void met1694(object par) {
     att = par;
   }
    
-  public void metb1695(int par) {
+  public void met1695(object par) {
     att = par;
   }
    
-  public void metb1696(int par) {
+  public void met1696(object par) {
     att = par;
   }
    
-  public void metb1697(int par) {
+  public void met1697(object par) {
     att = par;
   }
    
-  public void metb1698(int par) {
+  public void met1698(object par) {
     att = par;
   }
    
-  public void metb1699(int par) {
+  public void met1699(object par) {
     att = par;
   }
    
-  public void metb1700(int par) {
+  public void met1700(object par) {
     att = par;
   }
    
-  public void metb1701(int par) {
+  public void met1701(object par) {
     att = par;
   }
    
-  public void metb1702(int par) {
+  public void met1702(object par) {
     att = par;
   }
    
-  public void metb1703(int par) {
+  public void met1703(object par) {
     att = par;
   }
    
-  public void metb1704(int par) {
+  public void met1704(object par) {
     att = par;
   }
    
-  public void metb1705(int par) {
+  public void met1705(object par) {
     att = par;
   }
    
-  public void metb1706(int par) {
+  public void met1706(object par) {
     att = par;
   }
    
-  public void metb1707(int par) {
+  public void met1707(object par) {
     att = par;
   }
    
-  public void metb1708(int par) {
+  public void met1708(object par) {
     att = par;
   }
    
-  public void metb1709(int par) {
+  public void met1709(object par) {
     att = par;
   }
    
-  public void metb1710(int par) {
+  public void met1710(object par) {
     att = par;
   }
    
-  public void metb1711(int par) {
+  public void met1711(object par) {
     att = par;
   }
    
-  public void metb1712(int par) {
+  public void met1712(object par) {
     att = par;
   }
    
-  public void metb1713(int par) {
+  public void met1713(object par) {
     att = par;
   }
    
-  public void metb1714(int par) {
+  public void met1714(object par) {
     att = par;
   }
    
-  public void metb1715(int par) {
+  public void met1715(object par) {
     att = par;
   }
    
-  public void metb1716(int par) {
+  public void met1716(object par) {
     att = par;
   }
    
-  public void metb1717(int par) {
+  public void met1717(object par) {
     att = par;
   }
    
-  public void metb1718(int par) {
+  public void met1718(object par) {
     att = par;
   }
    
-  public void metb1719(int par) {
+  public void met1719(object par) {
     att = par;
   }
    
-  public void metb1720(int par) {
+  public void met1720(object par) {
     att = par;
   }
    
-  public void metb1721(int par) {
+  public void met1721(object par) {
     att = par;
   }
    
-  public void metb1722(int par) {
+  public void met1722(object par) {
     att = par;
   }
    
-  public void metb1723(int par) {
+  public void met1723(object par) {
     att = par;
   }
    
-  public void metb1724(int par) {
+  public void met1724(object par) {
     att = par;
   }
    
-  public void metb1725(int par) {
+  public void met1725(object par) {
     att = par;
   }
    
-  public void metb1726(int par) {
+  public void met1726(object par) {
     att = par;
   }
    
-  public void metb1727(int par) {
+  public void met1727(object par) {
     att = par;
   }
    
-  public void metb1728(int par) {
+  public void met1728(object par) {
     att = par;
   }
    
-  public void metb1729(int par) {
+  public void met1729(object par) {
     att = par;
   }
    
-  public void metb1730(int par) {
+  public void met1730(object par) {
     att = par;
   }
    
-  public void metb1731(int par) {
+  public void met1731(object par) {
     att = par;
   }
    
-  public void metb1732(int par) {
+  public void met1732(object par) {
     att = par;
   }
    
-  public void metb1733(int par) {
+  public void met1733(object par) {
     att = par;
   }
    
-  public void metb1734(int par) {
+  public void met1734(object par) {
     att = par;
   }
    
-  public void metb1735(int par) {
+  public void met1735(object par) {
     att = par;
   }
    
-  public void metb1736(int par) {
+  public void met1736(object par) {
     att = par;
   }
    
-  public void metb1737(int par) {
+  public void met1737(object par) {
     att = par;
   }
    
-  public void metb1738(int par) {
+  public void met1738(object par) {
     att = par;
   }
    
-  public void metb1739(int par) {
+  public void met1739(object par) {
     att = par;
   }
    
-  public void metb1740(int par) {
+  public void met1740(object par) {
     att = par;
   }
    
-  public void metb1741(int par) {
+  public void met1741(object par) {
     att = par;
   }
    
-  public void metb1742(int par) {
+  public void met1742(object par) {
     att = par;
   }
    
-  public void metb1743(int par) {
+  public void met1743(object par) {
     att = par;
   }
    
-  public void metb1744(int par) {
+  public void met1744(object par) {
     att = par;
   }
    
-  public void metb1745(int par) {
+  public void met1745(object par) {
     att = par;
   }
    
-  public void metb1746(int par) {
+  public void met1746(object par) {
     att = par;
   }
    
-  public void metb1747(int par) {
+  public void met1747(object par) {
     att = par;
   }
    
-  public void metb1748(int par) {
+  public void met1748(object par) {
     att = par;
   }
    
-  public void metb1749(int par) {
+  public void met1749(object par) {
     att = par;
   }
    
-  public void metb1750(int par) {
+  public void met1750(object par) {
     att = par;
   }
    
-  public void metb1751(int par) {
+  public void met1751(object par) {
     att = par;
   }
    
-  public void metb1752(int par) {
+  public void met1752(object par) {
     att = par;
   }
    
-  public void metb1753(int par) {
+  public void met1753(object par) {
     att = par;
   }
    
-  public void metb1754(int par) {
+  public void met1754(object par) {
     att = par;
   }
    
-  public void metb1755(int par) {
+  public void met1755(object par) {
     att = par;
   }
    
-  public void metb1756(int par) {
+  public void met1756(object par) {
     att = par;
   }
    
-  public void metb1757(int par) {
+  public void met1757(object par) {
     att = par;
   }
    
-  public void metb1758(int par) {
+  public void met1758(object par) {
     att = par;
   }
    
-  public void metb1759(int par) {
+  public void met1759(object par) {
     att = par;
   }
    
-  public void metb1760(int par) {
+  public void met1760(object par) {
     att = par;
   }
    
-  public void metb1761(int par) {
+  public void met1761(object par) {
     att = par;
   }
    
-  public void metb1762(int par) {
+  public void met1762(object par) {
     att = par;
   }
    
-  public void metb1763(int par) {
+  public void met1763(object par) {
     att = par;
   }
    
-  public void metb1764(int par) {
+  public void met1764(object par) {
     att = par;
   }
    
-  public void metb1765(int par) {
+  public void met1765(object par) {
     att = par;
   }
    
-  public void metb1766(int par) {
+  public void met1766(object par) {
     att = par;
   }
    
-  public void metb1767(int par) {
+  public void met1767(object par) {
     att = par;
   }
    
-  public void metb1768(int par) {
+  public void met1768(object par) {
     att = par;
   }
    
-  public void metb1769(int par) {
+  public void met1769(object par) {
     att = par;
   }
    
-  public void metb1770(int par) {
+  public void met1770(object par) {
     att = par;
   }
    
-  public void metb1771(int par) {
+  public void met1771(object par) {
     att = par;
   }
    
-  public void metb1772(int par) {
+  public void met1772(object par) {
     att = par;
   }
    
-  public void metb1773(int par) {
+  public void met1773(object par) {
     att = par;
   }
    
-  public void metb1774(int par) {
+  public void met1774(object par) {
     att = par;
   }
    
-  public void metb1775(int par) {
+  public void met1775(object par) {
     att = par;
   }
    
-  public void metb1776(int par) {
+  public void met1776(object par) {
     att = par;
   }
    
-  public void metb1777(int par) {
+  public void met1777(object par) {
     att = par;
   }
    
-  public void metb1778(int par) {
+  public void met1778(object par) {
     att = par;
   }
    
-  public void metb1779(int par) {
+  public void met1779(object par) {
     att = par;
   }
    
-  public void metb1780(int par) {
+  public void met1780(object par) {
     att = par;
   }
    
-  public void metb1781(int par) {
+  public void met1781(object par) {
     att = par;
   }
    
-  public void metb1782(int par) {
+  public void met1782(object par) {
     att = par;
   }
    
-  public void metb1783(int par) {
+  public void met1783(object par) {
     att = par;
   }
    
-  public void metb1784(int par) {
+  public void met1784(object par) {
     att = par;
   }
    
-  public void metb1785(int par) {
+  public void met1785(object par) {
     att = par;
   }
    
-  public void metb1786(int par) {
+  public void met1786(object par) {
     att = par;
   }
    
-  public void metb1787(int par) {
+  public void met1787(object par) {
     att = par;
   }
    
-  public void metb1788(int par) {
+  public void met1788(object par) {
     att = par;
   }
    
-  public void metb1789(int par) {
+  public void met1789(object par) {
     att = par;
   }
    
-  public void metb1790(int par) {
+  public void met1790(object par) {
     att = par;
   }
    
-  public void metb1791(int par) {
+  public void met1791(object par) {
     att = par;
   }
    
-  public void metb1792(int par) {
+  public void met1792(object par) {
     att = par;
   }
    
-  public void metb1793(int par) {
+  public void met1793(object par) {
     att = par;
   }
    
-  public void metb1794(int par) {
+  public void met1794(object par) {
     att = par;
   }
    
-  public void metb1795(int par) {
+  public void met1795(object par) {
     att = par;
   }
    
-  public void metb1796(int par) {
+  public void met1796(object par) {
     att = par;
   }
    
-  public void metb1797(int par) {
+  public void met1797(object par) {
     att = par;
   }
    
-  public void metb1798(int par) {
+  public void met1798(object par) {
     att = par;
   }
    
-  public void metb1799(int par) {
+  public void met1799(object par) {
     att = par;
   }
    
-  public void metb1800(int par) {
+  public void met1800(object par) {
     att = par;
   }
    
-  public void metb1801(int par) {
+  public void met1801(object par) {
     att = par;
   }
    
-  public void metb1802(int par) {
+  public void met1802(object par) {
     att = par;
   }
    
-  public void metb1803(int par) {
+  public void met1803(object par) {
     att = par;
   }
    
-  public void metb1804(int par) {
+  public void met1804(object par) {
     att = par;
   }
    
-  public void metb1805(int par) {
+  public void met1805(object par) {
     att = par;
   }
    
-  public void metb1806(int par) {
+  public void met1806(object par) {
     att = par;
   }
    
-  public void metb1807(int par) {
+  public void met1807(object par) {
     att = par;
   }
    
-  public void metb1808(int par) {
+  public void met1808(object par) {
     att = par;
   }
    
-  public void metb1809(int par) {
+  public void met1809(object par) {
     att = par;
   }
    
-  public void metb1810(int par) {
+  public void met1810(object par) {
     att = par;
   }
    
-  public void metb1811(int par) {
+  public void met1811(object par) {
     att = par;
   }
    
-  public void metb1812(int par) {
+  public void met1812(object par) {
     att = par;
   }
    
-  public void metb1813(int par) {
+  public void met1813(object par) {
     att = par;
   }
    
-  public void metb1814(int par) {
+  public void met1814(object par) {
     att = par;
   }
    
-  public void metb1815(int par) {
+  public void met1815(object par) {
     att = par;
   }
    
-  public void metb1816(int par) {
+  public void met1816(object par) {
     att = par;
   }
    
-  public void metb1817(int par) {
+  public void met1817(object par) {
     att = par;
   }
    
-  public void metb1818(int par) {
+  public void met1818(object par) {
     att = par;
   }
    
-  public void metb1819(int par) {
+  public void met1819(object par) {
     att = par;
   }
    
-  public void metb1820(int par) {
+  public void met1820(object par) {
     att = par;
   }
    
-  public void metb1821(int par) {
+  public void met1821(object par) {
     att = par;
   }
    
-  public void metb1822(int par) {
+  public void met1822(object par) {
     att = par;
   }
    
-  public void metb1823(int par) {
+  public void met1823(object par) {
     att = par;
   }
    
-  public void metb1824(int par) {
+  public void met1824(object par) {
     att = par;
   }
    
-  public void metb1825(int par) {
+  public void met1825(object par) {
     att = par;
   }
    
-  public void metb1826(int par) {
+  public void met1826(object par) {
     att = par;
   }
    
-  public void metb1827(int par) {
+  public void met1827(object par) {
     att = par;
   }
    
-  public void metb1828(int par) {
+  public void met1828(object par) {
     att = par;
   }
    
-  public void metb1829(int par) {
+  public void met1829(object par) {
     att = par;
   }
    
-  public void metb1830(int par) {
+  public void met1830(object par) {
     att = par;
   }
    
-  public void metb1831(int par) {
+  public void met1831(object par) {
     att = par;
   }
    
-  public void metb1832(int par) {
+  public void met1832(object par) {
     att = par;
   }
    
-  public void metb1833(int par) {
+  public void met1833(object par) {
     att = par;
   }
    
-  public void metb1834(int par) {
+  public void met1834(object par) {
     att = par;
   }
    
-  public void metb1835(int par) {
+  public void met1835(object par) {
     att = par;
   }
    
-  public void metb1836(int par) {
+  public void met1836(object par) {
     att = par;
   }
    
-  public void metb1837(int par) {
+  public void met1837(object par) {
     att = par;
   }
    
-  public void metb1838(int par) {
+  public void met1838(object par) {
     att = par;
   }
    
-  public void metb1839(int par) {
+  public void met1839(object par) {
     att = par;
   }
    
-  public void metb1840(int par) {
+  public void met1840(object par) {
     att = par;
   }
    
-  public void metb1841(int par) {
+  public void met1841(object par) {
     att = par;
   }
    
-  public void metb1842(int par) {
+  public void met1842(object par) {
     att = par;
   }
    
-  public void metb1843(int par) {
+  public void met1843(object par) {
     att = par;
   }
    
-  public void metb1844(int par) {
+  public void met1844(object par) {
     att = par;
   }
    
-  public void metb1845(int par) {
+  public void met1845(object par) {
     att = par;
   }
    
-  public void metb1846(int par) {
+  public void met1846(object par) {
     att = par;
   }
    
-  public void metb1847(int par) {
+  public void met1847(object par) {
     att = par;
   }
    
-  public void metb1848(int par) {
+  public void met1848(object par) {
     att = par;
   }
    
-  public void metb1849(int par) {
+  public void met1849(object par) {
     att = par;
   }
    
-  public void metb1850(int par) {
+  public void met1850(object par) {
     att = par;
   }
    
-  public void metb1851(int par) {
+  public void met1851(object par) {
     att = par;
   }
    
-  public void metb1852(int par) {
+  public void met1852(object par) {
     att = par;
   }
    
-  public void metb1853(int par) {
+  public void met1853(object par) {
     att = par;
   }
    
-  public void metb1854(int par) {
+  public void met1854(object par) {
     att = par;
   }
    
-  public void metb1855(int par) {
+  public void met1855(object par) {
     att = par;
   }
    
-  public void metb1856(int par) {
+  public void met1856(object par) {
     att = par;
   }
    
-  public void metb1857(int par) {
+  public void met1857(object par) {
     att = par;
   }
    
-  public void metb1858(int par) {
+  public void met1858(object par) {
     att = par;
   }
    
-  public void metb1859(int par) {
+  public void met1859(object par) {
     att = par;
   }
    
-  public void metb1860(int par) {
+  public void met1860(object par) {
     att = par;
   }
    
-  public void metb1861(int par) {
+  public void met1861(object par) {
     att = par;
   }
    
-  public void metb1862(int par) {
+  public void met1862(object par) {
     att = par;
   }
    
-  public void metb1863(int par) {
+  public void met1863(object par) {
     att = par;
   }
    
-  public void metb1864(int par) {
+  public void met1864(object par) {
     att = par;
   }
    
-  public void metb1865(int par) {
+  public void met1865(object par) {
     att = par;
   }
    
-  public void metb1866(int par) {
+  public void met1866(object par) {
     att = par;
   }
    
-  public void metb1867(int par) {
+  public void met1867(object par) {
     att = par;
   }
    
-  public void metb1868(int par) {
+  public void met1868(object par) {
     att = par;
   }
    
-  public void metb1869(int par) {
+  public void met1869(object par) {
     att = par;
   }
    
-  public void metb1870(int par) {
+  public void met1870(object par) {
     att = par;
   }
    
-  public void metb1871(int par) {
+  public void met1871(object par) {
     att = par;
   }
    
-  public void metb1872(int par) {
+  public void met1872(object par) {
     att = par;
   }
    
-  public void metb1873(int par) {
+  public void met1873(object par) {
     att = par;
   }
    
-  public void metb1874(int par) {
+  public void met1874(object par) {
     att = par;
   }
    
-  public void metb1875(int par) {
+  public void met1875(object par) {
     att = par;
   }
    
-  public void metb1876(int par) {
+  public void met1876(object par) {
     att = par;
   }
    
-  public void metb1877(int par) {
+  public void met1877(object par) {
     att = par;
   }
    
-  public void metb1878(int par) {
+  public void met1878(object par) {
     att = par;
   }
    
-  public void metb1879(int par) {
+  public void met1879(object par) {
     att = par;
   }
    
-  public void metb1880(int par) {
+  public void met1880(object par) {
     att = par;
   }
    
-  public void metb1881(int par) {
+  public void met1881(object par) {
     att = par;
   }
    
-  public void metb1882(int par) {
+  public void met1882(object par) {
     att = par;
   }
    
-  public void metb1883(int par) {
+  public void met1883(object par) {
     att = par;
   }
    
-  public void metb1884(int par) {
+  public void met1884(object par) {
     att = par;
   }
    
-  public void metb1885(int par) {
+  public void met1885(object par) {
     att = par;
   }
    
-  public void metb1886(int par) {
+  public void met1886(object par) {
     att = par;
   }
    
-  public void metb1887(int par) {
+  public void met1887(object par) {
     att = par;
   }
    
-  public void metb1888(int par) {
+  public void met1888(object par) {
     att = par;
   }
    
-  public void metb1889(int par) {
+  public void met1889(object par) {
     att = par;
   }
    
-  public void metb1890(int par) {
+  public void met1890(object par) {
     att = par;
   }
    
-  public void metb1891(int par) {
+  public void met1891(object par) {
     att = par;
   }
    
-  public void metb1892(int par) {
+  public void met1892(object par) {
     att = par;
   }
    
-  public void metb1893(int par) {
+  public void met1893(object par) {
     att = par;
   }
    
-  public void metb1894(int par) {
+  public void met1894(object par) {
     att = par;
   }
    
-  public void metb1895(int par) {
+  public void met1895(object par) {
     att = par;
   }
    
-  public void metb1896(int par) {
+  public void met1896(object par) {
     att = par;
   }
    
-  public void metb1897(int par) {
+  public void met1897(object par) {
     att = par;
   }
    
-  public void metb1898(int par) {
+  public void met1898(object par) {
     att = par;
   }
    
-  public void metb1899(int par) {
+  public void met1899(object par) {
     att = par;
   }
    
-  public void metb1900(int par) {
+  public void met1900(object par) {
     att = par;
   }
    
-  public void metb1901(int par) {
+  public void met1901(object par) {
     att = par;
   }
    
-  public void metb1902(int par) {
+  public void met1902(object par) {
     att = par;
   }
    
-  public void metb1903(int par) {
+  public void met1903(object par) {
     att = par;
   }
    
-  public void metb1904(int par) {
+  public void met1904(object par) {
     att = par;
   }
    
-  public void metb1905(int par) {
+  public void met1905(object par) {
     att = par;
   }
    
-  public void metb1906(int par) {
+  public void met1906(object par) {
     att = par;
   }
    
-  public void metb1907(int par) {
+  public void met1907(object par) {
     att = par;
   }
    
-  public void metb1908(int par) {
+  public void met1908(object par) {
     att = par;
   }
    
-  public void metb1909(int par) {
+  public void met1909(object par) {
     att = par;
   }
    
-  public void metb1910(int par) {
+  public void met1910(object par) {
     att = par;
   }
    
-  public void metb1911(int par) {
+  public void met1911(object par) {
     att = par;
   }
    
-  public void metb1912(int par) {
+  public void met1912(object par) {
     att = par;
   }
    
-  public void metb1913(int par) {
+  public void met1913(object par) {
     att = par;
   }
    
-  public void metb1914(int par) {
+  public void met1914(object par) {
     att = par;
   }
    
-  public void metb1915(int par) {
+  public void met1915(object par) {
     att = par;
   }
    
-  public void metb1916(int par) {
+  public void met1916(object par) {
     att = par;
   }
    
-  public void metb1917(int par) {
+  public void met1917(object par) {
     att = par;
   }
    
-  public void metb1918(int par) {
+  public void met1918(object par) {
     att = par;
   }
    
-  public void metb1919(int par) {
+  public void met1919(object par) {
     att = par;
   }
    
-  public void metb1920(int par) {
+  public void met1920(object par) {
     att = par;
   }
    
-  public void metb1921(int par) {
+  public void met1921(object par) {
     att = par;
   }
    
-  public void metb1922(int par) {
+  public void met1922(object par) {
     att = par;
   }
    
-  public void metb1923(int par) {
+  public void met1923(object par) {
     att = par;
   }
    
-  public void metb1924(int par) {
+  public void met1924(object par) {
     att = par;
   }
    
-  public void metb1925(int par) {
+  public void met1925(object par) {
     att = par;
   }
    
-  public void metb1926(int par) {
+  public void met1926(object par) {
     att = par;
   }
    
-  public void metb1927(int par) {
+  public void met1927(object par) {
     att = par;
   }
    
-  public void metb1928(int par) {
+  public void met1928(object par) {
     att = par;
   }
    
-  public void metb1929(int par) {
+  public void met1929(object par) {
     att = par;
   }
    
-  public void metb1930(int par) {
+  public void met1930(object par) {
     att = par;
   }
    
-  public void metb1931(int par) {
+  public void met1931(object par) {
     att = par;
   }
    
-  public void metb1932(int par) {
+  public void met1932(object par) {
     att = par;
   }
    
-  public void metb1933(int par) {
+  public void met1933(object par) {
     att = par;
   }
    
-  public void metb1934(int par) {
+  public void met1934(object par) {
     att = par;
   }
    
-  public void metb1935(int par) {
+  public void met1935(object par) {
     att = par;
   }
    
-  public void metb1936(int par) {
+  public void met1936(object par) {
     att = par;
   }
    
-  public void metb1937(int par) {
+  public void met1937(object par) {
     att = par;
   }
    
-  public void metb1938(int par) {
+  public void met1938(object par) {
     att = par;
   }
    
-  public void metb1939(int par) {
+  public void met1939(object par) {
     att = par;
   }
    
-  public void metb1940(int par) {
+  public void met1940(object par) {
     att = par;
   }
    
-  public void metb1941(int par) {
+  public void met1941(object par) {
     att = par;
   }
    
-  public void metb1942(int par) {
+  public void met1942(object par) {
     att = par;
   }
    
-  public void metb1943(int par) {
+  public void met1943(object par) {
     att = par;
   }
    
-  public void metb1944(int par) {
+  public void met1944(object par) {
     att = par;
   }
    
-  public void metb1945(int par) {
+  public void met1945(object par) {
     att = par;
   }
    
-  public void metb1946(int par) {
+  public void met1946(object par) {
     att = par;
   }
    
-  public void metb1947(int par) {
+  public void met1947(object par) {
     att = par;
   }
    
-  public void metb1948(int par) {
+  public void met1948(object par) {
     att = par;
   }
    
-  public void metb1949(int par) {
+  public void met1949(object par) {
     att = par;
   }
    
-  public void metb1950(int par) {
+  public void met1950(object par) {
     att = par;
   }
    
-  public void metb1951(int par) {
+  public void met1951(object par) {
     att = par;
   }
    
-  public void metb1952(int par) {
+  public void met1952(object par) {
     att = par;
   }
    
-  public void metb1953(int par) {
+  public void met1953(object par) {
     att = par;
   }
    
-  public void metb1954(int par) {
+  public void met1954(object par) {
     att = par;
   }
    
-  public void metb1955(int par) {
+  public void met1955(object par) {
     att = par;
   }
    
-  public void metb1956(int par) {
+  public void met1956(object par) {
     att = par;
   }
    
-  public void metb1957(int par) {
+  public void met1957(object par) {
     att = par;
   }
    
-  public void metb1958(int par) {
+  public void met1958(object par) {
     att = par;
   }
    
-  public void metb1959(int par) {
+  public void met1959(object par) {
     att = par;
   }
    
-  public void metb1960(int par) {
+  public void met1960(object par) {
     att = par;
   }
    
-  public void metb1961(int par) {
+  public void met1961(object par) {
     att = par;
   }
    
-  public void metb1962(int par) {
+  public void met1962(object par) {
     att = par;
   }
    
-  public void metb1963(int par) {
+  public void met1963(object par) {
     att = par;
   }
    
-  public void metb1964(int par) {
+  public void met1964(object par) {
     att = par;
   }
    
-  public void metb1965(int par) {
+  public void met1965(object par) {
     att = par;
   }
    
-  public void metb1966(int par) {
+  public void met1966(object par) {
     att = par;
   }
    
-  public void metb1967(int par) {
+  public void met1967(object par) {
     att = par;
   }
    
-  public void metb1968(int par) {
+  public void met1968(object par) {
     att = par;
   }
    
-  public void metb1969(int par) {
+  public void met1969(object par) {
     att = par;
   }
    
-  public void metb1970(int par) {
+  public void met1970(object par) {
     att = par;
   }
    
-  public void metb1971(int par) {
+  public void met1971(object par) {
     att = par;
   }
    
-  public void metb1972(int par) {
+  public void met1972(object par) {
     att = par;
   }
    
-  public void metb1973(int par) {
+  public void met1973(object par) {
     att = par;
   }
    
-  public void metb1974(int par) {
+  public void met1974(object par) {
     att = par;
   }
    
-  public void metb1975(int par) {
+  public void met1975(object par) {
     att = par;
   }
    
-  public void metb1976(int par) {
+  public void met1976(object par) {
     att = par;
   }
    
-  public void metb1977(int par) {
+  public void met1977(object par) {
     att = par;
   }
    
-  public void metb1978(int par) {
+  public void met1978(object par) {
     att = par;
   }
    
-  public void metb1979(int par) {
+  public void met1979(object par) {
     att = par;
   }
    
-  public void metb1980(int par) {
+  public void met1980(object par) {
     att = par;
   }
    
-  public void metb1981(int par) {
+  public void met1981(object par) {
     att = par;
   }
    
-  public void metb1982(int par) {
+  public void met1982(object par) {
     att = par;
   }
    
-  public void metb1983(int par) {
+  public void met1983(object par) {
     att = par;
   }
    
-  public void metb1984(int par) {
+  public void met1984(object par) {
     att = par;
   }
    
-  public void metb1985(int par) {
+  public void met1985(object par) {
     att = par;
   }
    
-  public void metb1986(int par) {
+  public void met1986(object par) {
     att = par;
   }
    
-  public void metb1987(int par) {
+  public void met1987(object par) {
     att = par;
   }
    
-  public void metb1988(int par) {
+  public void met1988(object par) {
     att = par;
   }
    
-  public void metb1989(int par) {
+  public void met1989(object par) {
     att = par;
   }
    
-  public void metb1990(int par) {
+  public void met1990(object par) {
     att = par;
   }
    
-  public void metb1991(int par) {
+  public void met1991(object par) {
     att = par;
   }
    
-  public void metb1992(int par) {
+  public void met1992(object par) {
     att = par;
   }
    
-  public void metb1993(int par) {
+  public void met1993(object par) {
     att = par;
   }
    
-  public void metb1994(int par) {
+  public void met1994(object par) {
     att = par;
   }
    
-  public void metb1995(int par) {
+  public void met1995(object par) {
     att = par;
   }
    
-  public void metb1996(int par) {
+  public void met1996(object par) {
     att = par;
   }
    
-  public void metb1997(int par) {
+  public void met1997(object par) {
     att = par;
   }
    
-  public void metb1998(int par) {
+  public void met1998(object par) {
     att = par;
   }
    
-  public void metb1999(int par) {
+  public void met1999(object par) {
     att = par;
   }
    
-  public void metb2000(int par) {
+  public void met2000(object par) {
     att = par;
   }
    
-  public void metb2001(int par) {
+  public void met2001(object par) {
     att = par;
   }
    
-  public void metb2002(int par) {
+  public void met2002(object par) {
     att = par;
   }
    
-  public void metb2003(int par) {
+  public void met2003(object par) {
     att = par;
   }
    
-  public void metb2004(int par) {
+  public void met2004(object par) {
     att = par;
   }
    
-  public void metb2005(int par) {
+  public void met2005(object par) {
     att = par;
   }
    
-  public void metb2006(int par) {
+  public void met2006(object par) {
     att = par;
   }
    
-  public void metb2007(int par) {
+  public void met2007(object par) {
     att = par;
   }
    
-  public void metb2008(int par) {
+  public void met2008(object par) {
     att = par;
   }
    
-  public void metb2009(int par) {
+  public void met2009(object par) {
     att = par;
   }
    
-  public void metb2010(int par) {
+  public void met2010(object par) {
     att = par;
   }
    
-  public void metb2011(int par) {
+  public void met2011(object par) {
     att = par;
   }
    
-  public void metb2012(int par) {
+  public void met2012(object par) {
     att = par;
   }
    
-  public void metb2013(int par) {
+  public void met2013(object par) {
     att = par;
   }
    
-  public void metb2014(int par) {
+  public void met2014(object par) {
     att = par;
   }
    
-  public void metb2015(int par) {
+  public void met2015(object par) {
     att = par;
   }
    
-  public void metb2016(int par) {
+  public void met2016(object par) {
     att = par;
   }
    
-  public void metb2017(int par) {
+  public void met2017(object par) {
     att = par;
   }
    
-  public void metb2018(int par) {
+  public void met2018(object par) {
     att = par;
   }
    
-  public void metb2019(int par) {
+  public void met2019(object par) {
     att = par;
   }
    
-  public void metb2020(int par) {
+  public void met2020(object par) {
     att = par;
   }
    
-  public void metb2021(int par) {
+  public void met2021(object par) {
     att = par;
   }
    
-  public void metb2022(int par) {
+  public void met2022(object par) {
     att = par;
   }
    
-  public void metb2023(int par) {
+  public void met2023(object par) {
     att = par;
   }
    
-  public void metb2024(int par) {
+  public void met2024(object par) {
     att = par;
   }
    
-  public void metb2025(int par) {
+  public void met2025(object par) {
     att = par;
   }
    
-  public void metb2026(int par) {
+  public void met2026(object par) {
     att = par;
   }
    
-  public void metb2027(int par) {
+  public void met2027(object par) {
     att = par;
   }
    
-  public void metb2028(int par) {
+  public void met2028(object par) {
     att = par;
   }
    
-  public void metb2029(int par) {
+  public void met2029(object par) {
     att = par;
   }
    
-  public void metb2030(int par) {
+  public void met2030(object par) {
     att = par;
   }
    
-  public void metb2031(int par) {
+  public void met2031(object par) {
     att = par;
   }
    
-  public void metb2032(int par) {
+  public void met2032(object par) {
     att = par;
   }
    
-  public void metb2033(int par) {
+  public void met2033(object par) {
     att = par;
   }
    
-  public void metb2034(int par) {
+  public void met2034(object par) {
     att = par;
   }
    
-  public void metb2035(int par) {
+  public void met2035(object par) {
     att = par;
   }
    
-  public void metb2036(int par) {
+  public void met2036(object par) {
     att = par;
   }
    
-  public void metb2037(int par) {
+  public void met2037(object par) {
     att = par;
   }
    
-  public void metb2038(int par) {
+  public void met2038(object par) {
     att = par;
   }
    
-  public void metb2039(int par) {
+  public void met2039(object par) {
     att = par;
   }
    
-  public void metb2040(int par) {
+  public void met2040(object par) {
     att = par;
   }
    
-  public void metb2041(int par) {
+  public void met2041(object par) {
     att = par;
   }
    
-  public void metb2042(int par) {
+  public void met2042(object par) {
     att = par;
   }
    
-  public void metb2043(int par) {
+  public void met2043(object par) {
     att = par;
   }
    
-  public void metb2044(int par) {
+  public void met2044(object par) {
     att = par;
   }
    
-  public void metb2045(int par) {
+  public void met2045(object par) {
     att = par;
   }
    
-  public void metb2046(int par) {
+  public void met2046(object par) {
     att = par;
   }
    
-  public void metb2047(int par) {
+  public void met2047(object par) {
     att = par;
   }
    
-  public void metb2048(int par) {
+  public void met2048(object par) {
     att = par;
   }
    
-  public void metb2049(int par) {
+  public void met2049(object par) {
     att = par;
   }
    
-  public void metb2050(int par) {
+  public void met2050(object par) {
     att = par;
   }
    
-  public void metb2051(int par) {
+  public void met2051(object par) {
     att = par;
   }
    
-  public void metb2052(int par) {
+  public void met2052(object par) {
     att = par;
   }
    
-  public void metb2053(int par) {
+  public void met2053(object par) {
     att = par;
   }
    
-  public void metb2054(int par) {
+  public void met2054(object par) {
     att = par;
   }
    
-  public void metb2055(int par) {
+  public void met2055(object par) {
     att = par;
   }
    
-  public void metb2056(int par) {
+  public void met2056(object par) {
     att = par;
   }
    
-  public void metb2057(int par) {
+  public void met2057(object par) {
     att = par;
   }
    
-  public void metb2058(int par) {
+  public void met2058(object par) {
     att = par;
   }
    
-  public void metb2059(int par) {
+  public void met2059(object par) {
     att = par;
   }
    
-  public void metb2060(int par) {
+  public void met2060(object par) {
     att = par;
   }
    
-  public void metb2061(int par) {
+  public void met2061(object par) {
     att = par;
   }
    
-  public void metb2062(int par) {
+  public void met2062(object par) {
     att = par;
   }
    
-  public void metb2063(int par) {
+  public void met2063(object par) {
     att = par;
   }
    
-  public void metb2064(int par) {
+  public void met2064(object par) {
     att = par;
   }
    
-  public void metb2065(int par) {
+  public void met2065(object par) {
     att = par;
   }
    
-  public void metb2066(int par) {
+  public void met2066(object par) {
     att = par;
   }
    
-  public void metb2067(int par) {
+  public void met2067(object par) {
     att = par;
   }
    
-  public void metb2068(int par) {
+  public void met2068(object par) {
     att = par;
   }
    
-  public void metb2069(int par) {
+  public void met2069(object par) {
     att = par;
   }
    
-  public void metb2070(int par) {
+  public void met2070(object par) {
     att = par;
   }
    
-  public void metb2071(int par) {
+  public void met2071(object par) {
     att = par;
   }
    
-  public void metb2072(int par) {
+  public void met2072(object par) {
     att = par;
   }
    
-  public void metb2073(int par) {
+  public void met2073(object par) {
     att = par;
   }
    
-  public void metb2074(int par) {
+  public void met2074(object par) {
     att = par;
   }
    
-  public void metb2075(int par) {
+  public void met2075(object par) {
     att = par;
   }
    
-  public void metb2076(int par) {
+  public void met2076(object par) {
     att = par;
   }
    
-  public void metb2077(int par) {
+  public void met2077(object par) {
     att = par;
   }
    
-  public void metb2078(int par) {
+  public void met2078(object par) {
     att = par;
   }
    
-  public void metb2079(int par) {
+  public void met2079(object par) {
     att = par;
   }
    
-  public void metb2080(int par) {
+  public void met2080(object par) {
     att = par;
   }
    
-  public void metb2081(int par) {
+  public void met2081(object par) {
     att = par;
   }
    
-  public void metb2082(int par) {
+  public void met2082(object par) {
     att = par;
   }
    
-  public void metb2083(int par) {
+  public void met2083(object par) {
     att = par;
   }
    
-  public void metb2084(int par) {
+  public void met2084(object par) {
     att = par;
   }
    
-  public void metb2085(int par) {
+  public void met2085(object par) {
     att = par;
   }
    
-  public void metb2086(int par) {
+  public void met2086(object par) {
     att = par;
   }
    
-  public void metb2087(int par) {
+  public void met2087(object par) {
     att = par;
   }
    
-  public void metb2088(int par) {
+  public void met2088(object par) {
     att = par;
   }
    
-  public void metb2089(int par) {
+  public void met2089(object par) {
     att = par;
   }
    
-  public void metb2090(int par) {
+  public void met2090(object par) {
     att = par;
   }
    
-  public void metb2091(int par) {
+  public void met2091(object par) {
     att = par;
   }
    
-  public void metb2092(int par) {
+  public void met2092(object par) {
     att = par;
   }
    
-  public void metb2093(int par) {
+  public void met2093(object par) {
     att = par;
   }
    
-  public void metb2094(int par) {
+  public void met2094(object par) {
     att = par;
   }
    
-  public void metb2095(int par) {
+  public void met2095(object par) {
     att = par;
   }
    
-  public void metb2096(int par) {
+  public void met2096(object par) {
     att = par;
   }
    
-  public void metb2097(int par) {
+  public void met2097(object par) {
     att = par;
   }
    
-  public void metb2098(int par) {
+  public void met2098(object par) {
     att = par;
   }
    
-  public void metb2099(int par) {
+  public void met2099(object par) {
     att = par;
   }
    
-  public void metb2100(int par) {
+  public void met2100(object par) {
     att = par;
   }
    
-  public void metb2101(int par) {
+  public void met2101(object par) {
     att = par;
   }
    
-  public void metb2102(int par) {
+  public void met2102(object par) {
     att = par;
   }
    
-  public void metb2103(int par) {
+  public void met2103(object par) {
     att = par;
   }
    
-  public void metb2104(int par) {
+  public void met2104(object par) {
     att = par;
   }
    
-  public void metb2105(int par) {
+  public void met2105(object par) {
     att = par;
   }
    
-  public void metb2106(int par) {
+  public void met2106(object par) {
     att = par;
   }
    
-  public void metb2107(int par) {
+  public void met2107(object par) {
     att = par;
   }
    
-  public void metb2108(int par) {
+  public void met2108(object par) {
     att = par;
   }
    
-  public void metb2109(int par) {
+  public void met2109(object par) {
     att = par;
   }
    
-  public void metb2110(int par) {
+  public void met2110(object par) {
     att = par;
   }
    
-  public void metb2111(int par) {
+  public void met2111(object par) {
     att = par;
   }
    
-  public void metb2112(int par) {
+  public void met2112(object par) {
     att = par;
   }
    
-  public void metb2113(int par) {
+  public void met2113(object par) {
     att = par;
   }
    
-  public void metb2114(int par) {
+  public void met2114(object par) {
     att = par;
   }
    
-  public void metb2115(int par) {
+  public void met2115(object par) {
     att = par;
   }
    
-  public void metb2116(int par) {
+  public void met2116(object par) {
     att = par;
   }
    
-  public void metb2117(int par) {
+  public void met2117(object par) {
     att = par;
   }
    
-  public void metb2118(int par) {
+  public void met2118(object par) {
     att = par;
   }
    
-  public void metb2119(int par) {
+  public void met2119(object par) {
     att = par;
   }
    
-  public void metb2120(int par) {
+  public void met2120(object par) {
     att = par;
   }
    
-  public void metb2121(int par) {
+  public void met2121(object par) {
     att = par;
   }
    
-  public void metb2122(int par) {
+  public void met2122(object par) {
     att = par;
   }
    
-  public void metb2123(int par) {
+  public void met2123(object par) {
     att = par;
   }
    
-  public void metb2124(int par) {
+  public void met2124(object par) {
     att = par;
   }
    
-  public void metb2125(int par) {
+  public void met2125(object par) {
     att = par;
   }
    
-  public void metb2126(int par) {
+  public void met2126(object par) {
     att = par;
   }
    
-  public void metb2127(int par) {
+  public void met2127(object par) {
     att = par;
   }
    
-  public void metb2128(int par) {
+  public void met2128(object par) {
     att = par;
   }
    
-  public void metb2129(int par) {
+  public void met2129(object par) {
     att = par;
   }
    
-  public void metb2130(int par) {
+  public void met2130(object par) {
     att = par;
   }
    
-  public void metb2131(int par) {
+  public void met2131(object par) {
     att = par;
   }
    
-  public void metb2132(int par) {
+  public void met2132(object par) {
     att = par;
   }
    
-  public void metb2133(int par) {
+  public void met2133(object par) {
     att = par;
   }
    
-  public void metb2134(int par) {
+  public void met2134(object par) {
     att = par;
   }
    
-  public void metb2135(int par) {
+  public void met2135(object par) {
     att = par;
   }
    
-  public void metb2136(int par) {
+  public void met2136(object par) {
     att = par;
   }
    
-  public void metb2137(int par) {
+  public void met2137(object par) {
     att = par;
   }
    
-  public void metb2138(int par) {
+  public void met2138(object par) {
     att = par;
   }
    
-  public void metb2139(int par) {
+  public void met2139(object par) {
     att = par;
   }
    
-  public void metb2140(int par) {
+  public void met2140(object par) {
     att = par;
   }
    
-  public void metb2141(int par) {
+  public void met2141(object par) {
     att = par;
   }
    
-  public void metb2142(int par) {
+  public void met2142(object par) {
     att = par;
   }
    
-  public void metb2143(int par) {
+  public void met2143(object par) {
     att = par;
   }
    
-  public void metb2144(int par) {
+  public void met2144(object par) {
     att = par;
   }
    
-  public void metb2145(int par) {
+  public void met2145(object par) {
     att = par;
   }
    
-  public void metb2146(int par) {
+  public void met2146(object par) {
     att = par;
   }
    
-  public void metb2147(int par) {
+  public void met2147(object par) {
     att = par;
   }
    
-  public void metb2148(int par) {
+  public void met2148(object par) {
     att = par;
   }
    
-  public void metb2149(int par) {
+  public void met2149(object par) {
     att = par;
   }
    
-  public void metb2150(int par) {
+  public void met2150(object par) {
     att = par;
   }
    
-  public void metb2151(int par) {
+  public void met2151(object par) {
     att = par;
   }
    
-  public void metb2152(int par) {
+  public void met2152(object par) {
     att = par;
   }
    
-  public void metb2153(int par) {
+  public void met2153(object par) {
     att = par;
   }
    
-  public void metb2154(int par) {
+  public void met2154(object par) {
     att = par;
   }
    
-  public void metb2155(int par) {
+  public void met2155(object par) {
     att = par;
   }
    
-  public void metb2156(int par) {
+  public void met2156(object par) {
     att = par;
   }
    
-  public void metb2157(int par) {
+  public void met2157(object par) {
     att = par;
   }
    
-  public void metb2158(int par) {
+  public void met2158(object par) {
     att = par;
   }
    
-  public void metb2159(int par) {
+  public void met2159(object par) {
     att = par;
   }
    
-  public void metb2160(int par) {
+  public void met2160(object par) {
     att = par;
   }
    
-  public void metb2161(int par) {
+  public void met2161(object par) {
     att = par;
   }
    
-  public void metb2162(int par) {
+  public void met2162(object par) {
     att = par;
   }
    
-  public void metb2163(int par) {
+  public void met2163(object par) {
     att = par;
   }
    
-  public void metb2164(int par) {
+  public void met2164(object par) {
     att = par;
   }
    
-  public void metb2165(int par) {
+  public void met2165(object par) {
     att = par;
   }
    
-  public void metb2166(int par) {
+  public void met2166(object par) {
     att = par;
   }
    
-  public void metb2167(int par) {
+  public void met2167(object par) {
     att = par;
   }
    
-  public void metb2168(int par) {
+  public void met2168(object par) {
     att = par;
   }
    
-  public void metb2169(int par) {
+  public void met2169(object par) {
     att = par;
   }
    
-  public void metb2170(int par) {
+  public void met2170(object par) {
     att = par;
   }
    
-  public void metb2171(int par) {
+  public void met2171(object par) {
     att = par;
   }
    
-  public void metb2172(int par) {
+  public void met2172(object par) {
     att = par;
   }
    
-  public void metb2173(int par) {
+  public void met2173(object par) {
     att = par;
   }
    
-  public void metb2174(int par) {
+  public void met2174(object par) {
     att = par;
   }
    
-  public void metb2175(int par) {
+  public void met2175(object par) {
     att = par;
   }
    
-  public void metb2176(int par) {
+  public void met2176(object par) {
     att = par;
   }
    
-  public void metb2177(int par) {
+  public void met2177(object par) {
     att = par;
   }
    
-  public void metb2178(int par) {
+  public void met2178(object par) {
     att = par;
   }
    
-  public void metb2179(int par) {
+  public void met2179(object par) {
     att = par;
   }
    
-  public void metb2180(int par) {
+  public void met2180(object par) {
     att = par;
   }
    
-  public void metb2181(int par) {
+  public void met2181(object par) {
     att = par;
   }
    
-  public void metb2182(int par) {
+  public void met2182(object par) {
     att = par;
   }
    
-  public void metb2183(int par) {
+  public void met2183(object par) {
     att = par;
   }
    
-  public void metb2184(int par) {
+  public void met2184(object par) {
     att = par;
   }
    
-  public void metb2185(int par) {
+  public void met2185(object par) {
     att = par;
   }
    
-  public void metb2186(int par) {
+  public void met2186(object par) {
     att = par;
   }
    
-  public void metb2187(int par) {
+  public void met2187(object par) {
     att = par;
   }
    
-  public void metb2188(int par) {
+  public void met2188(object par) {
     att = par;
   }
    
-  public void metb2189(int par) {
+  public void met2189(object par) {
     att = par;
   }
    
-  public void metb2190(int par) {
+  public void met2190(object par) {
     att = par;
   }
    
-  public void metb2191(int par) {
+  public void met2191(object par) {
     att = par;
   }
    
-  public void metb2192(int par) {
+  public void met2192(object par) {
     att = par;
   }
    
-  public void metb2193(int par) {
+  public void met2193(object par) {
     att = par;
   }
    
-  public void metb2194(int par) {
+  public void met2194(object par) {
     att = par;
   }
    
-  public void metb2195(int par) {
+  public void met2195(object par) {
     att = par;
   }
    
-  public void metb2196(int par) {
+  public void met2196(object par) {
     att = par;
   }
    
-  public void metb2197(int par) {
+  public void met2197(object par) {
     att = par;
   }
    
-  public void metb2198(int par) {
+  public void met2198(object par) {
     att = par;
   }
    
-  public void metb2199(int par) {
+  public void met2199(object par) {
     att = par;
   }
    
-  public void metb2200(int par) {
+  public void met2200(object par) {
     att = par;
   }
    
-  public void metb2201(int par) {
+  public void met2201(object par) {
     att = par;
   }
    
-  public void metb2202(int par) {
+  public void met2202(object par) {
     att = par;
   }
    
-  public void metb2203(int par) {
+  public void met2203(object par) {
     att = par;
   }
    
-  public void metb2204(int par) {
+  public void met2204(object par) {
     att = par;
   }
    
-  public void metb2205(int par) {
+  public void met2205(object par) {
     att = par;
   }
    
-  public void metb2206(int par) {
+  public void met2206(object par) {
     att = par;
   }
    
-  public void metb2207(int par) {
+  public void met2207(object par) {
     att = par;
   }
    
-  public void metb2208(int par) {
+  public void met2208(object par) {
     att = par;
   }
    
-  public void metb2209(int par) {
+  public void met2209(object par) {
     att = par;
   }
    
-  public void metb2210(int par) {
+  public void met2210(object par) {
     att = par;
   }
    
-  public void metb2211(int par) {
+  public void met2211(object par) {
     att = par;
   }
    
-  public void metb2212(int par) {
+  public void met2212(object par) {
     att = par;
   }
    
-  public void metb2213(int par) {
+  public void met2213(object par) {
     att = par;
   }
    
-  public void metb2214(int par) {
+  public void met2214(object par) {
     att = par;
   }
    
-  public void metb2215(int par) {
+  public void met2215(object par) {
     att = par;
   }
    
-  public void metb2216(int par) {
+  public void met2216(object par) {
     att = par;
   }
    
-  public void metb2217(int par) {
+  public void met2217(object par) {
     att = par;
   }
    
-  public void metb2218(int par) {
+  public void met2218(object par) {
     att = par;
   }
    
-  public void metb2219(int par) {
+  public void met2219(object par) {
     att = par;
   }
    
-  public void metb2220(int par) {
+  public void met2220(object par) {
     att = par;
   }
    
-  public void metb2221(int par) {
+  public void met2221(object par) {
     att = par;
   }
    
-  public void metb2222(int par) {
+  public void met2222(object par) {
     att = par;
   }
    
-  public void metb2223(int par) {
+  public void met2223(object par) {
     att = par;
   }
    
-  public void metb2224(int par) {
+  public void met2224(object par) {
     att = par;
   }
    
-  public void metb2225(int par) {
+  public void met2225(object par) {
     att = par;
   }
    
-  public void metb2226(int par) {
+  public void met2226(object par) {
     att = par;
   }
    
-  public void metb2227(int par) {
+  public void met2227(object par) {
     att = par;
   }
    
-  public void metb2228(int par) {
+  public void met2228(object par) {
     att = par;
   }
    
-  public void metb2229(int par) {
+  public void met2229(object par) {
     att = par;
   }
    
-  public void metb2230(int par) {
+  public void met2230(object par) {
     att = par;
   }
    
-  public void metb2231(int par) {
+  public void met2231(object par) {
     att = par;
   }
    
-  public void metb2232(int par) {
+  public void met2232(object par) {
     att = par;
   }
    
-  public void metb2233(int par) {
+  public void met2233(object par) {
     att = par;
   }
    
-  public void metb2234(int par) {
+  public void met2234(object par) {
     att = par;
   }
    
-  public void metb2235(int par) {
+  public void met2235(object par) {
     att = par;
   }
    
-  public void metb2236(int par) {
+  public void met2236(object par) {
     att = par;
   }
    
-  public void metb2237(int par) {
+  public void met2237(object par) {
     att = par;
   }
    
-  public void metb2238(int par) {
+  public void met2238(object par) {
     att = par;
   }
    
-  public void metb2239(int par) {
+  public void met2239(object par) {
     att = par;
   }
    
-  public void metb2240(int par) {
+  public void met2240(object par) {
     att = par;
   }
    
-  public void metb2241(int par) {
+  public void met2241(object par) {
     att = par;
   }
    
-  public void metb2242(int par) {
+  public void met2242(object par) {
     att = par;
   }
    
-  public void metb2243(int par) {
+  public void met2243(object par) {
     att = par;
   }
    
-  public void metb2244(int par) {
+  public void met2244(object par) {
     att = par;
   }
    
-  public void metb2245(int par) {
+  public void met2245(object par) {
     att = par;
   }
    
-  public void metb2246(int par) {
+  public void met2246(object par) {
     att = par;
   }
    
-  public void metb2247(int par) {
+  public void met2247(object par) {
     att = par;
   }
    
-  public void metb2248(int par) {
+  public void met2248(object par) {
     att = par;
   }
    
-  public void metb2249(int par) {
+  public void met2249(object par) {
     att = par;
   }
    
-  public void metb2250(int par) {
+  public void met2250(object par) {
     att = par;
   }
    
-  public void metb2251(int par) {
+  public void met2251(object par) {
     att = par;
   }
    
-  public void metb2252(int par) {
+  public void met2252(object par) {
     att = par;
   }
    
-  public void metb2253(int par) {
+  public void met2253(object par) {
     att = par;
   }
    
-  public void metb2254(int par) {
+  public void met2254(object par) {
     att = par;
   }
    
-  public void metb2255(int par) {
+  public void met2255(object par) {
     att = par;
   }
    
-  public void metb2256(int par) {
+  public void met2256(object par) {
     att = par;
   }
    
-  public void metb2257(int par) {
+  public void met2257(object par) {
     att = par;
   }
    
-  public void metb2258(int par) {
+  public void met2258(object par) {
     att = par;
   }
    
-  public void metb2259(int par) {
+  public void met2259(object par) {
     att = par;
   }
    
-  public void metb2260(int par) {
+  public void met2260(object par) {
     att = par;
   }
    
-  public void metb2261(int par) {
+  public void met2261(object par) {
     att = par;
   }
    
-  public void metb2262(int par) {
+  public void met2262(object par) {
     att = par;
   }
    
-  public void metb2263(int par) {
+  public void met2263(object par) {
     att = par;
   }
    
-  public void metb2264(int par) {
+  public void met2264(object par) {
     att = par;
   }
    
-  public void metb2265(int par) {
+  public void met2265(object par) {
     att = par;
   }
    
-  public void metb2266(int par) {
+  public void met2266(object par) {
     att = par;
   }
    
-  public void metb2267(int par) {
+  public void met2267(object par) {
     att = par;
   }
    
-  public void metb2268(int par) {
+  public void met2268(object par) {
     att = par;
   }
    
-  public void metb2269(int par) {
+  public void met2269(object par) {
     att = par;
   }
    
-  public void metb2270(int par) {
+  public void met2270(object par) {
     att = par;
   }
    
-  public void metb2271(int par) {
+  public void met2271(object par) {
     att = par;
   }
    
-  public void metb2272(int par) {
+  public void met2272(object par) {
     att = par;
   }
    
-  public void metb2273(int par) {
+  public void met2273(object par) {
     att = par;
   }
    
-  public void metb2274(int par) {
+  public void met2274(object par) {
     att = par;
   }
    
-  public void metb2275(int par) {
+  public void met2275(object par) {
     att = par;
   }
    
-  public void metb2276(int par) {
+  public void met2276(object par) {
     att = par;
   }
    
-  public void metb2277(int par) {
+  public void met2277(object par) {
     att = par;
   }
    
-  public void metb2278(int par) {
+  public void met2278(object par) {
     att = par;
   }
    
-  public void metb2279(int par) {
+  public void met2279(object par) {
     att = par;
   }
    
-  public void metb2280(int par) {
+  public void met2280(object par) {
     att = par;
   }
    
-  public void metb2281(int par) {
+  public void met2281(object par) {
     att = par;
   }
    
-  public void metb2282(int par) {
+  public void met2282(object par) {
     att = par;
   }
    
-  public void metb2283(int par) {
+  public void met2283(object par) {
     att = par;
   }
    
-  public void metb2284(int par) {
+  public void met2284(object par) {
     att = par;
   }
    
-  public void metb2285(int par) {
+  public void met2285(object par) {
     att = par;
   }
    
-  public void metb2286(int par) {
+  public void met2286(object par) {
     att = par;
   }
    
-  public void metb2287(int par) {
+  public void met2287(object par) {
     att = par;
   }
    
-  public void metb2288(int par) {
+  public void met2288(object par) {
     att = par;
   }
    
-  public void metb2289(int par) {
+  public void met2289(object par) {
     att = par;
   }
    
-  public void metb2290(int par) {
+  public void met2290(object par) {
     att = par;
   }
    
-  public void metb2291(int par) {
+  public void met2291(object par) {
     att = par;
   }
    
-  public void metb2292(int par) {
+  public void met2292(object par) {
     att = par;
   }
    
-  public void metb2293(int par) {
+  public void met2293(object par) {
     att = par;
   }
    
-  public void metb2294(int par) {
+  public void met2294(object par) {
     att = par;
   }
    
-  public void metb2295(int par) {
+  public void met2295(object par) {
     att = par;
   }
    
-  public void metb2296(int par) {
+  public void met2296(object par) {
     att = par;
   }
    
-  public void metb2297(int par) {
+  public void met2297(object par) {
     att = par;
   }
    
-  public void metb2298(int par) {
+  public void met2298(object par) {
     att = par;
   }
    
-  public void metb2299(int par) {
+  public void met2299(object par) {
     att = par;
   }
    
-  public void metb2300(int par) {
+  public void met2300(object par) {
     att = par;
   }
    
-  public void metb2301(int par) {
+  public void met2301(object par) {
     att = par;
   }
    
-  public void metb2302(int par) {
+  public void met2302(object par) {
     att = par;
   }
    
-  public void metb2303(int par) {
+  public void met2303(object par) {
     att = par;
   }
    
-  public void metb2304(int par) {
+  public void met2304(object par) {
     att = par;
   }
    
-  public void metb2305(int par) {
+  public void met2305(object par) {
     att = par;
   }
    
-  public void metb2306(int par) {
+  public void met2306(object par) {
     att = par;
   }
    
-  public void metb2307(int par) {
+  public void met2307(object par) {
     att = par;
   }
    
-  public void metb2308(int par) {
+  public void met2308(object par) {
     att = par;
   }
    
-  public void metb2309(int par) {
+  public void met2309(object par) {
     att = par;
   }
    
-  public void metb2310(int par) {
+  public void met2310(object par) {
     att = par;
   }
    
-  public void metb2311(int par) {
+  public void met2311(object par) {
     att = par;
   }
    
-  public void metb2312(int par) {
+  public void met2312(object par) {
     att = par;
   }
    
-  public void metb2313(int par) {
+  public void met2313(object par) {
     att = par;
   }
    
-  public void metb2314(int par) {
+  public void met2314(object par) {
     att = par;
   }
    
-  public void metb2315(int par) {
+  public void met2315(object par) {
     att = par;
   }
    
-  public void metb2316(int par) {
+  public void met2316(object par) {
     att = par;
   }
    
-  public void metb2317(int par) {
+  public void met2317(object par) {
     att = par;
   }
    
-  public void metb2318(int par) {
+  public void met2318(object par) {
     att = par;
   }
    
-  public void metb2319(int par) {
+  public void met2319(object par) {
     att = par;
   }
    
-  public void metb2320(int par) {
+  public void met2320(object par) {
     att = par;
   }
    
-  public void metb2321(int par) {
+  public void met2321(object par) {
     att = par;
   }
    
-  public void metb2322(int par) {
+  public void met2322(object par) {
     att = par;
   }
    
-  public void metb2323(int par) {
+  public void met2323(object par) {
     att = par;
   }
    
-  public void metb2324(int par) {
+  public void met2324(object par) {
     att = par;
   }
    
-  public void metb2325(int par) {
+  public void met2325(object par) {
     att = par;
   }
    
-  public void metb2326(int par) {
+  public void met2326(object par) {
     att = par;
   }
    
-  public void metb2327(int par) {
+  public void met2327(object par) {
     att = par;
   }
    
-  public void metb2328(int par) {
+  public void met2328(object par) {
     att = par;
   }
    
-  public void metb2329(int par) {
+  public void met2329(object par) {
     att = par;
   }
    
-  public void metb2330(int par) {
+  public void met2330(object par) {
     att = par;
   }
    
-  public void metb2331(int par) {
+  public void met2331(object par) {
     att = par;
   }
    
-  public void metb2332(int par) {
+  public void met2332(object par) {
     att = par;
   }
    
-  public void metb2333(int par) {
+  public void met2333(object par) {
     att = par;
   }
    
-  public void metb2334(int par) {
+  public void met2334(object par) {
     att = par;
   }
    
-  public void metb2335(int par) {
+  public void met2335(object par) {
     att = par;
   }
    
-  public void metb2336(int par) {
+  public void met2336(object par) {
     att = par;
   }
    
-  public void metb2337(int par) {
+  public void met2337(object par) {
     att = par;
   }
    
-  public void metb2338(int par) {
+  public void met2338(object par) {
     att = par;
   }
    
-  public void metb2339(int par) {
+  public void met2339(object par) {
     att = par;
   }
    
-  public void metb2340(int par) {
+  public void met2340(object par) {
     att = par;
   }
    
-  public void metb2341(int par) {
+  public void met2341(object par) {
     att = par;
   }
    
-  public void metb2342(int par) {
+  public void met2342(object par) {
     att = par;
   }
    
-  public void metb2343(int par) {
+  public void met2343(object par) {
     att = par;
   }
    
-  public void metb2344(int par) {
+  public void met2344(object par) {
     att = par;
   }
    
-  public void metb2345(int par) {
+  public void met2345(object par) {
     att = par;
   }
    
-  public void metb2346(int par) {
+  public void met2346(object par) {
     att = par;
   }
    
-  public void metb2347(int par) {
+  public void met2347(object par) {
     att = par;
   }
    
-  public void metb2348(int par) {
+  public void met2348(object par) {
     att = par;
   }
    
-  public void metb2349(int par) {
+  public void met2349(object par) {
     att = par;
   }
    
-  public void metb2350(int par) {
+  public void met2350(object par) {
     att = par;
   }
    
-  public void metb2351(int par) {
+  public void met2351(object par) {
     att = par;
   }
    
-  public void metb2352(int par) {
+  public void met2352(object par) {
     att = par;
   }
    
-  public void metb2353(int par) {
+  public void met2353(object par) {
     att = par;
   }
    
-  public void metb2354(int par) {
+  public void met2354(object par) {
     att = par;
   }
    
-  public void metb2355(int par) {
+  public void met2355(object par) {
     att = par;
   }
    
-  public void metb2356(int par) {
+  public void met2356(object par) {
     att = par;
   }
    
-  public void metb2357(int par) {
+  public void met2357(object par) {
     att = par;
   }
    
-  public void metb2358(int par) {
+  public void met2358(object par) {
     att = par;
   }
    
-  public void metb2359(int par) {
+  public void met2359(object par) {
     att = par;
   }
    
-  public void metb2360(int par) {
+  public void met2360(object par) {
     att = par;
   }
    
-  public void metb2361(int par) {
+  public void met2361(object par) {
     att = par;
   }
    
-  public void metb2362(int par) {
+  public void met2362(object par) {
     att = par;
   }
    
-  public void metb2363(int par) {
+  public void met2363(object par) {
     att = par;
   }
    
-  public void metb2364(int par) {
+  public void met2364(object par) {
     att = par;
   }
    
-  public void metb2365(int par) {
+  public void met2365(object par) {
     att = par;
   }
    
-  public void metb2366(int par) {
+  public void met2366(object par) {
     att = par;
   }
    
-  public void metb2367(int par) {
+  public void met2367(object par) {
     att = par;
   }
    
-  public void metb2368(int par) {
+  public void met2368(object par) {
     att = par;
   }
    
-  public void metb2369(int par) {
+  public void met2369(object par) {
     att = par;
   }
    
-  public void metb2370(int par) {
+  public void met2370(object par) {
     att = par;
   }
    
-  public void metb2371(int par) {
+  public void met2371(object par) {
     att = par;
   }
    
-  public void metb2372(int par) {
+  public void met2372(object par) {
     att = par;
   }
    
-  public void metb2373(int par) {
+  public void met2373(object par) {
     att = par;
   }
    
-  public void metb2374(int par) {
+  public void met2374(object par) {
     att = par;
   }
    
-  public void metb2375(int par) {
+  public void met2375(object par) {
     att = par;
   }
    
-  public void metb2376(int par) {
+  public void met2376(object par) {
     att = par;
   }
    
-  public void metb2377(int par) {
+  public void met2377(object par) {
     att = par;
   }
    
-  public void metb2378(int par) {
+  public void met2378(object par) {
     att = par;
   }
    
-  public void metb2379(int par) {
+  public void met2379(object par) {
     att = par;
   }
    
-  public void metb2380(int par) {
+  public void met2380(object par) {
     att = par;
   }
    
-  public void metb2381(int par) {
+  public void met2381(object par) {
     att = par;
   }
    
-  public void metb2382(int par) {
+  public void met2382(object par) {
     att = par;
   }
    
-  public void metb2383(int par) {
+  public void met2383(object par) {
     att = par;
   }
    
-  public void metb2384(int par) {
+  public void met2384(object par) {
     att = par;
   }
    
-  public void metb2385(int par) {
+  public void met2385(object par) {
     att = par;
   }
    
-  public void metb2386(int par) {
+  public void met2386(object par) {
     att = par;
   }
    
-  public void metb2387(int par) {
+  public void met2387(object par) {
     att = par;
   }
    
-  public void metb2388(int par) {
+  public void met2388(object par) {
     att = par;
   }
    
-  public void metb2389(int par) {
+  public void met2389(object par) {
     att = par;
   }
    
-  public void metb2390(int par) {
+  public void met2390(object par) {
     att = par;
   }
    
-  public void metb2391(int par) {
+  public void met2391(object par) {
     att = par;
   }
    
-  public void metb2392(int par) {
+  public void met2392(object par) {
     att = par;
   }
    
-  public void metb2393(int par) {
+  public void met2393(object par) {
     att = par;
   }
    
-  public void metb2394(int par) {
+  public void met2394(object par) {
     att = par;
   }
    
-  public void metb2395(int par) {
+  public void met2395(object par) {
     att = par;
   }
    
-  public void metb2396(int par) {
+  public void met2396(object par) {
     att = par;
   }
    
-  public void metb2397(int par) {
+  public void met2397(object par) {
     att = par;
   }
    
-  public void metb2398(int par) {
+  public void met2398(object par) {
     att = par;
   }
    
-  public void metb2399(int par) {
+  public void met2399(object par) {
     att = par;
   }
    
-  public void metb2400(int par) {
+  public void met2400(object par) {
     att = par;
   }
    
-  public void metb2401(int par) {
+  public void met2401(object par) {
     att = par;
   }
    
-  public void metb2402(int par) {
+  public void met2402(object par) {
     att = par;
   }
    
-  public void metb2403(int par) {
+  public void met2403(object par) {
     att = par;
   }
    
-  public void metb2404(int par) {
+  public void met2404(object par) {
     att = par;
   }
    
-  public void metb2405(int par) {
+  public void met2405(object par) {
     att = par;
   }
    
-  public void metb2406(int par) {
+  public void met2406(object par) {
     att = par;
   }
    
-  public void metb2407(int par) {
+  public void met2407(object par) {
     att = par;
   }
    
-  public void metb2408(int par) {
+  public void met2408(object par) {
     att = par;
   }
    
-  public void metb2409(int par) {
+  public void met2409(object par) {
     att = par;
   }
    
-  public void metb2410(int par) {
+  public void met2410(object par) {
     att = par;
   }
    
-  public void metb2411(int par) {
+  public void met2411(object par) {
     att = par;
   }
    
-  public void metb2412(int par) {
+  public void met2412(object par) {
     att = par;
   }
    
-  public void metb2413(int par) {
+  public void met2413(object par) {
     att = par;
   }
    
-  public void metb2414(int par) {
+  public void met2414(object par) {
     att = par;
   }
    
-  public void metb2415(int par) {
+  public void met2415(object par) {
     att = par;
   }
    
-  public void metb2416(int par) {
+  public void met2416(object par) {
     att = par;
   }
    
-  public void metb2417(int par) {
+  public void met2417(object par) {
     att = par;
   }
    
-  public void metb2418(int par) {
+  public void met2418(object par) {
     att = par;
   }
    
-  public void metb2419(int par) {
+  public void met2419(object par) {
     att = par;
   }
    
-  public void metb2420(int par) {
+  public void met2420(object par) {
     att = par;
   }
    
-  public void metb2421(int par) {
+  public void met2421(object par) {
     att = par;
   }
    
-  public void metb2422(int par) {
+  public void met2422(object par) {
     att = par;
   }
    
-  public void metb2423(int par) {
+  public void met2423(object par) {
     att = par;
   }
    
-  public void metb2424(int par) {
+  public void met2424(object par) {
     att = par;
   }
    
-  public void metb2425(int par) {
+  public void met2425(object par) {
     att = par;
   }
    
-  public void metb2426(int par) {
+  public void met2426(object par) {
     att = par;
   }
    
-  public void metb2427(int par) {
+  public void met2427(object par) {
     att = par;
   }
    
-  public void metb2428(int par) {
+  public void met2428(object par) {
     att = par;
   }
    
-  public void metb2429(int par) {
+  public void met2429(object par) {
     att = par;
   }
    
-  public void metb2430(int par) {
+  public void met2430(object par) {
     att = par;
   }
    
-  public void metb2431(int par) {
+  public void met2431(object par) {
     att = par;
   }
    
-  public void metb2432(int par) {
+  public void met2432(object par) {
     att = par;
   }
    
-  public void metb2433(int par) {
+  public void met2433(object par) {
     att = par;
   }
    
-  public void metb2434(int par) {
+  public void met2434(object par) {
     att = par;
   }
    
-  public void metb2435(int par) {
+  public void met2435(object par) {
     att = par;
   }
    
-  public void metb2436(int par) {
+  public void met2436(object par) {
     att = par;
   }
    
-  public void metb2437(int par) {
+  public void met2437(object par) {
     att = par;
   }
    
-  public void metb2438(int par) {
+  public void met2438(object par) {
     att = par;
   }
    
-  public void metb2439(int par) {
+  public void met2439(object par) {
     att = par;
   }
    
-  public void metb2440(int par) {
+  public void met2440(object par) {
     att = par;
   }
    
-  public void metb2441(int par) {
+  public void met2441(object par) {
     att = par;
   }
    
-  public void metb2442(int par) {
+  public void met2442(object par) {
     att = par;
   }
    
-  public void metb2443(int par) {
+  public void met2443(object par) {
     att = par;
   }
    
-  public void metb2444(int par) {
+  public void met2444(object par) {
     att = par;
   }
    
-  public void metb2445(int par) {
+  public void met2445(object par) {
     att = par;
   }
    
-  public void metb2446(int par) {
+  public void met2446(object par) {
     att = par;
   }
    
-  public void metb2447(int par) {
+  public void met2447(object par) {
     att = par;
   }
    
-  public void metb2448(int par) {
+  public void met2448(object par) {
     att = par;
   }
    
-  public void metb2449(int par) {
+  public void met2449(object par) {
     att = par;
   }
    
-  public void metb2450(int par) {
+  public void met2450(object par) {
     att = par;
   }
    
-  public void metb2451(int par) {
+  public void met2451(object par) {
     att = par;
   }
    
-  public void metb2452(int par) {
+  public void met2452(object par) {
     att = par;
   }
    
-  public void metb2453(int par) {
+  public void met2453(object par) {
     att = par;
   }
    
-  public void metb2454(int par) {
+  public void met2454(object par) {
     att = par;
   }
    
-  public void metb2455(int par) {
+  public void met2455(object par) {
     att = par;
   }
    
-  public void metb2456(int par) {
+  public void met2456(object par) {
     att = par;
   }
    
-  public void metb2457(int par) {
+  public void met2457(object par) {
     att = par;
   }
    
-  public void metb2458(int par) {
+  public void met2458(object par) {
     att = par;
   }
    
-  public void metb2459(int par) {
+  public void met2459(object par) {
     att = par;
   }
    
-  public void metb2460(int par) {
+  public void met2460(object par) {
     att = par;
   }
    
-  public void metb2461(int par) {
+  public void met2461(object par) {
     att = par;
   }
    
-  public void metb2462(int par) {
+  public void met2462(object par) {
     att = par;
   }
    
-  public void metb2463(int par) {
+  public void met2463(object par) {
     att = par;
   }
    
-  public void metb2464(int par) {
+  public void met2464(object par) {
     att = par;
   }
    
-  public void metb2465(int par) {
+  public void met2465(object par) {
     att = par;
   }
    
-  public void metb2466(int par) {
+  public void met2466(object par) {
     att = par;
   }
    
-  public void metb2467(int par) {
+  public void met2467(object par) {
     att = par;
   }
    
-  public void metb2468(int par) {
+  public void met2468(object par) {
     att = par;
   }
    
-  public void metb2469(int par) {
+  public void met2469(object par) {
     att = par;
   }
    
-  public void metb2470(int par) {
+  public void met2470(object par) {
     att = par;
   }
    
-  public void metb2471(int par) {
+  public void met2471(object par) {
     att = par;
   }
    
-  public void metb2472(int par) {
+  public void met2472(object par) {
     att = par;
   }
    
-  public void metb2473(int par) {
+  public void met2473(object par) {
     att = par;
   }
    
-  public void metb2474(int par) {
+  public void met2474(object par) {
     att = par;
   }
    
-  public void metb2475(int par) {
+  public void met2475(object par) {
     att = par;
   }
    
-  public void metb2476(int par) {
+  public void met2476(object par) {
     att = par;
   }
    
-  public void metb2477(int par) {
+  public void met2477(object par) {
     att = par;
   }
    
-  public void metb2478(int par) {
+  public void met2478(object par) {
     att = par;
   }
    
-  public void metb2479(int par) {
+  public void met2479(object par) {
     att = par;
   }
    
-  public void metb2480(int par) {
+  public void met2480(object par) {
     att = par;
   }
    
-  public void metb2481(int par) {
+  public void met2481(object par) {
     att = par;
   }
    
-  public void metb2482(int par) {
+  public void met2482(object par) {
     att = par;
   }
    
-  public void metb2483(int par) {
+  public void met2483(object par) {
     att = par;
   }
    
-  public void metb2484(int par) {
+  public void met2484(object par) {
     att = par;
   }
    
-  public void metb2485(int par) {
+  public void met2485(object par) {
     att = par;
   }
    
-  public void metb2486(int par) {
+  public void met2486(object par) {
     att = par;
   }
    
-  public void metb2487(int par) {
+  public void met2487(object par) {
     att = par;
   }
    
-  public void metb2488(int par) {
+  public void met2488(object par) {
     att = par;
   }
    
-  public void metb2489(int par) {
+  public void met2489(object par) {
     att = par;
   }
    
-  public void metb2490(int par) {
+  public void met2490(object par) {
     att = par;
   }
    
-  public void metb2491(int par) {
+  public void met2491(object par) {
     att = par;
   }
    
-  public void metb2492(int par) {
+  public void met2492(object par) {
     att = par;
   }
    
-  public void metb2493(int par) {
+  public void met2493(object par) {
     att = par;
   }
    
-  public void metb2494(int par) {
+  public void met2494(object par) {
     att = par;
   }
    
-  public void metb2495(int par) {
+  public void met2495(object par) {
     att = par;
   }
    
-  public void metb2496(int par) {
+  public void met2496(object par) {
     att = par;
   }
    
-  public void metb2497(int par) {
+  public void met2497(object par) {
     att = par;
   }
    
-  public void metb2498(int par) {
+  public void met2498(object par) {
     att = par;
   }
    
   /// <summary>
-  /// This is the highest suffix; adding a method named metb2500 would extend the run to 2,501 while
+  /// This is the highest suffix; adding a method named met2500 would extend the run to 2,501 while
   /// keeping the numbering contiguous.
   /// </summary>
-  public void metb2499(int par) {
+  public void met2499(object par) {
     att = par;
   }
    
