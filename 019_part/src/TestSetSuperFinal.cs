@@ -1,14 +1,14 @@
 /// <summary>
 /// Declares a type with a very large instance layout, which the benchmark below uses as the first
-/// target of NativeStructural.setSuper. FieldHeavyType derives from BaseType and adds the field
+/// target of NativeStructural.setSuper. FieldHeavyType derives from E and adds the field
 /// Slot plus Slot0 through Slot999, so it declares 1001 int fields, about 4004 bytes of its own
 /// field data at 4 bytes per int. It also declares an empty method mf.
-/// TestSetSuperFinal.typeChangeTestCM makes a new SmallType on every pass and runs one Start–Stop
+/// TestSetSuperFinal.typeChangeTestCM makes a new C on every pass and runs one Start–Stop
 /// interval around two setSuper calls, first with typeof(FieldHeavyType) and then with
-/// typeof(SmallType). It adds each interval's Duration to a running total, and Main turns the
+/// typeof(C). It adds each interval's Duration to a running total, and Main turns the
 /// outcome into exit code 0 or -1.
 /// </summary>
-class FieldHeavyType : BaseType {
+class FieldHeavyType : E {
     /// <summary>
     /// This field sits in addition to the numbered run Slot0–Slot999, which is why the type has
     /// 1001 int fields rather than 1000; removing or adding fields changes the size of the target
@@ -1060,9 +1060,9 @@ class TestSetSuperFinal
         // This banner is printed before any timing starts, so console output never falls inside a
         // measured interval.
         System.Console.WriteLine("Running type change benchmark...");
-        // The variable is typed as SmallType and receives a new instance on each iteration. The
+        // The variable is typed as C and receives a new instance on each iteration. The
         // object from the previous iteration is dropped and is never reused across iterations.
-        SmallType o;
+        C o;
         // The sum is a double that starts at zero and only grows by +=. Adding many small values
         // this way can lose low-order precision, but at 10000 terms the total stays close to the
         // exact sum.
@@ -1082,10 +1082,10 @@ class TestSetSuperFinal
         // interval just ended, as the later summing relies on.
         Win32.HiPerfTimer t = new Win32.HiPerfTimer ();
         for (int i = 0; i < LOOPS; i++) {
-            // The new SmallType is created before Start, so constructor and allocation cost stay
+            // The new C is created before Start, so constructor and allocation cost stay
             // out of the measurement. Each iteration's object begins in a freshly constructed
             // state, so earlier setSuper calls cannot affect it.
-            o = new SmallType();
+            o = new C();
             // Timing begins after the allocation and just before the first setSuper call. Moving
             // this call above the allocation would fold construction cost into every interval.
             t.Start ();
@@ -1093,10 +1093,10 @@ class TestSetSuperFinal
             // Both calls use the same third argument, so the two halves of the measured pair stay
             // comparable.
             System.Reflection.NativeStructural.setSuper(o, typeof(FieldHeavyType), false);
-            // The second call passes typeof(SmallType), which matches the type of the variable o.
-            // After this call o should be usable as SmallType again, and the next iteration
+            // The second call passes typeof(C), which matches the type of the variable o.
+            // After this call o should be usable as C again, and the next iteration
             // replaces it anyway.
-            System.Reflection.NativeStructural.setSuper(o, typeof(SmallType), false);
+            System.Reflection.NativeStructural.setSuper(o, typeof(C), false);
             // Stop comes only after both calls, so each Duration covers the pair as one interval.
             // Measuring each call on its own would need a separate Start and Stop around each one
             // and a separate accumulator.

@@ -1,7 +1,7 @@
 /*
  * Times a structural type change on live objects. Main calls typeChangeTestCM, which builds a
- * TypeChangeSubject, passes it to NativeStructural.setSuper with FieldBlock, then passes it again
- * with TypeChangeSubject, and times only that pair of calls. FieldBlock supplies a large target
+ * C, passes it to NativeStructural.setSuper with FieldBlock, then passes it again
+ * with C, and times only that pair of calls. FieldBlock supplies a large target
  * layout of 1001 public int fields and one empty public method. TestSetSuperFinal drives the loop
  * and prints the result. The only shared state is the static LOOPS count and one timer object
  * reused across iterations, whose per-iteration Duration is added into a running double.
@@ -11,11 +11,11 @@ using System.Reflection;
 
 /// <summary>
 /// Target type for the first setSuper call in each iteration. It has no logic beyond its fields, so
-/// what it adds to the benchmark is its size: 1001 int fields on top of whatever BenchmarkBase
+/// what it adds to the benchmark is its size: 1001 int fields on top of whatever E
 /// declares. Adding or removing fields changes the layout the call is given, so timings taken with
 /// a different field count measure a different workload and cannot be compared directly.
 /// </summary>
-class FieldBlock : BenchmarkBase {
+class FieldBlock : E {
 
 	/// <summary>
 	/// The unsuffixed Slot plus Slot0 through Slot999 make 1001 fields, not 1000. At 4 bytes per
@@ -1059,7 +1059,7 @@ class TestSetSuperFinal {
 
 		// Declared outside the loop, but reassigned with a new instance at the start of every
 		// iteration.
-		TypeChangeSubject o;
+		C o;
 		// Sum of the per-iteration durations in the timer's unit; the final message labels it
 		// seconds. It is a double, so thousands of small fractional intervals add up without being
 		// rounded to whole units.
@@ -1078,17 +1078,17 @@ class TestSetSuperFinal {
 			// The object is constructed before Start, so allocation and constructor time stay
 			// outside the measurement. It also means every iteration begins with an object that
 			// has not yet been passed to setSuper.
-			o = new TypeChangeSubject();
+			o = new C();
 			// Opens the measured window directly before the first setSuper call.
 			hpt.Start();
 			// First half of the round trip: the object is passed with FieldBlock, the 1001-field
 			// type. The trailing true is passed identically in both calls.
 			NativeStructural.setSuper(o, typeof(FieldBlock), true);
-			// Second call passes TypeChangeSubject, the type the object was constructed as, so the
+			// Second call passes C, the type the object was constructed as, so the
 			// pair forms a round trip. Both calls sit inside one timed window, so each iteration's
 			// figure covers the change toward the large layout and the change back, never one half
 			// alone.
-			NativeStructural.setSuper(o, typeof(TypeChangeSubject), true);
+			NativeStructural.setSuper(o, typeof(C), true);
 			// Stops immediately after the second call, so Duration spans exactly the two setSuper
 			// calls and nothing else in the loop body.
 			hpt.Stop();

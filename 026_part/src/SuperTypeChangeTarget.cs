@@ -1,13 +1,13 @@
 /// <summary>
-/// Serves as the heavyweight base type that typeChangeTestCM switches a ChangeableObject onto and
-/// back off through NativeStructural.setSuper in every timed round. It derives from ChangeBase and
+/// Serves as the heavyweight base type that typeChangeTestCM switches a C onto and
+/// back off through NativeStructural.setSuper in every timed round. It derives from E and
 /// adds 1001 public int fields, the unnumbered Padding followed by Padding0 through Padding999,
 /// plus one empty instance method, mf. The fields carry no logic of their own; by C# rules each
 /// starts at zero in any instance, so they only give the type a large block of instance data.
 /// Changing how many fields there are changes the type the benchmark switches to, so totals from
 /// runs with different field counts do not measure the same thing.
 /// </summary>
-class SuperTypeChangeTarget : ChangeBase
+class SuperTypeChangeTarget : E
 {
 public int Padding;
 /// <summary>

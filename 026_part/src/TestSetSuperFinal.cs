@@ -1,5 +1,5 @@
 /*
- * Times LOOPS rounds of switching a fresh ChangeableObject's base type to SuperTypeChangeTarget
+ * Times LOOPS rounds of switching a fresh C's base type to SuperTypeChangeTarget
  * and back through NativeStructural.setSuper, summing each round's timer Duration and printing the
  * total labelled as seconds. Main returns 0 once Enter is pressed, or prints any exception and
  * returns -1.
@@ -23,12 +23,12 @@ class TestSetSuperFinal
         Win32.HiPerfTimer t = new Win32.HiPerfTimer();
         for (int i = 0; i < LOOPS; i++)
         {
-            ChangeableObject theC = new ChangeableObject();
+            C theC = new C();
 
             // Only the two setSuper calls are timed; creating theC stays outside.
             t.Start();
             NativeStructural.setSuper(theC, typeof(SuperTypeChangeTarget), true);
-            NativeStructural.setSuper(theC, typeof(ChangeableObject), true);
+            NativeStructural.setSuper(theC, typeof(C), true);
             t.Stop();
             time += t.Duration;
         }

@@ -1,24 +1,24 @@
 /*
- * Times repeated runtime re-parenting of LeafType through NativeStructural.setSuper and reports
+ * Times repeated runtime re-parenting of C through NativeStructural.setSuper and reports
  * the summed time on the console. Main calls inTChangeTestCM inside a try block. That method runs
- * LOOPS iterations, and each one starts a Win32.HiPerfTimer, names BenchmarkChild as LeafType's
- * parent, names IntermediateType again, stops the timer and adds its Duration to a running double.
- * BenchmarkChild is the large alternative parent: it derives from BaseType and adds 1001 int
+ * LOOPS iterations, and each one starts a Win32.HiPerfTimer, names BenchmarkChild as C's
+ * parent, names B again, stops the timer and adds its Duration to a running double.
+ * BenchmarkChild is the large alternative parent: it derives from E and adds 1001 int
  * fields and an empty NoOp method. The state shared across iterations is the static LOOPS count,
- * read at every loop test, and whatever parent setting the two setSuper calls leave on LeafType.
+ * read at every loop test, and whatever parent setting the two setSuper calls leave on C.
  */
 using System;
 using System.Reflection;
 
 /// <summary>
 /// The type passed as the new parent in the first setSuper call of every iteration. Because it
-/// derives from BaseType, its own chain of bases runs through BaseType.
+/// derives from E, its own chain of bases runs through E.
 /// </summary>
-class BenchmarkChild : BaseType
+class BenchmarkChild : E
 {
     /// <summary>
     /// Slot plus Slot0 through Slot999 make 1001 public int instance fields, which is 4004 bytes of
-    /// int data per instance on top of anything BaseType declares. Each field starts at zero.
+    /// int data per instance on top of anything E declares. Each field starts at zero.
     /// Adding or removing a SlotN declaration changes the instance layout of the type handed to
     /// setSuper, so field counts should match between runs whose timings are compared.
     /// </summary>
@@ -1058,7 +1058,7 @@ class TestSetSuperFinal
         // Running sum of per-iteration timer readings. It starts at 0.0, so an empty loop reports
         // exactly zero.
         double total = 0.0;
-        IntermediateType b = new IntermediateType();
+        B b = new B();
         Object o = 0;
         MethodInfo minfo;
         Object[] args;
@@ -1075,14 +1075,14 @@ class TestSetSuperFinal
             // Start and Stop enclose only the two setSuper calls. The loop test, the counter
             // increment and the addition to total all fall outside the measured time.
             t.Start();
-            // First call of the pair: names BenchmarkChild as the new parent of LeafType. The
+            // First call of the pair: names BenchmarkChild as the new parent of C. The
             // third argument is true in both calls, so both transitions are made under the same
             // option.
-            NativeStructural.setSuper(typeof(LeafType), typeof(BenchmarkChild), true);
-            // Second call: names IntermediateType again. Each iteration therefore ends with
-            // LeafType given the same parent, so consecutive iterations repeat the same two
+            NativeStructural.setSuper(typeof(C), typeof(BenchmarkChild), true);
+            // Second call: names B again. Each iteration therefore ends with
+            // C given the same parent, so consecutive iterations repeat the same two
             // transitions instead of naming BenchmarkChild twice in a row.
-            NativeStructural.setSuper(typeof(LeafType), typeof(IntermediateType), true);
+            NativeStructural.setSuper(typeof(C), typeof(B), true);
             // Stopped before the addition below, so the floating-point add is not counted in the
             // reading.
             t.Stop();

@@ -48,9 +48,9 @@ internal class wordCount {
     arr = new object[]{this};
     // Only a carriage return (char 13) ends a line. Every character that is neither that nor an
     // ASCII letter goes to other.
-    if (car==(char)13) stateParent.endOfLine(this);
-    else if (isLetter(car)) stateParent.letter(this);
-    else stateParent.other(this);
+    if (car==(char)13) System.Reflection.NativeStructural.invoke(stateParent, Dummy.endOfLineMI, Dummy.endOfLineMI.GetParameters(), arr);
+    else if (isLetter(car)) System.Reflection.NativeStructural.invoke(stateParent, Dummy.letterMI, Dummy.letterMI.GetParameters(), arr);
+    else System.Reflection.NativeStructural.invoke(stateParent, Dummy.otherMI, Dummy.otherMI.GetParameters(), arr);
   }
   public void state(System.Type s) {
     System.Reflection.NativeStructural.setSuper(stateParent,s,true);

@@ -1,5 +1,6 @@
 /// <summary>
-/// The base that F builds on; F's 1001 int fields and mf are declared on top of it.
+/// The base that F builds on, and the other 1001-field parents of the setSuper parts with it; their
+/// int fields and methods are declared on top of it.
 /// </summary>
 class E
 {

@@ -2,9 +2,9 @@
  * Main runs one benchmark method inside a try block and returns its result as the process exit
  * code, or -1 after printing any exception that escapes it. typeChangeTestCM first looks up
  * PaddedObject's public method mf by reflection and creates one HiPerfTimer. It then runs LOOPS
- * iterations, and each iteration constructs a fresh ProbeType and times exactly two
+ * iterations, and each iteration constructs a fresh C and times exactly two
  * NativeStructural.setSuper calls. The first call passes typeof(PaddedObject) and the second
- * passes typeof(ProbeType). The per-iteration durations are summed into one double, printed once
+ * passes typeof(C). The per-iteration durations are summed into one double, printed once
  * after the loop, and the method then blocks on console input before returning 0. PaddedObject is
  * never instantiated here; only its Type object is passed around, so its size comes from its field
  * declarations rather than from any data it holds.
@@ -14,12 +14,12 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 
 /// <summary>
-/// Derives from SuperBase and adds 1001 public int fields (Padding plus Padding0 through
+/// Derives from E and adds 1001 public int fields (Padding plus Padding0 through
 /// Padding999) and one empty method, so its own instance fields take 1001 × 4 = 4004 bytes on top
-/// of whatever SuperBase declares. Only its Type object, obtained with typeof, is used in this
+/// of whatever E declares. Only its Type object, obtained with typeof, is used in this
 /// file, as the first target type passed to setSuper and as the type searched for mf.
 /// </summary>
-class PaddedObject : SuperBase
+class PaddedObject : E
 {
     /// <summary>
     /// No code in this file reads or writes any of these fields, so their only effect is on the
@@ -1071,7 +1071,7 @@ class TestSetSuperFinal
         Console.WriteLine("Running type change benchmark...");
         // Declared outside the loop and reassigned each iteration, so after the loop it still
         // references the object created in the last iteration.
-        ProbeType c = null;
+        C c = null;
         // Running sum of every iteration's Duration; starting at 0 means the first addition stores
         // the first measurement. If each iteration measured 0.00002, the sum after 10000
         // iterations would be 10000 × 0.00002 = 0.2.
@@ -1098,7 +1098,7 @@ class TestSetSuperFinal
             // Construction happens before Start, so the cost of creating the object is outside the
             // measured span. A fresh instance also means every iteration begins with an object
             // that the previous iteration's setSuper calls never touched.
-            c = new ProbeType();
+            c = new C();
             // Started immediately before the first call, so the measured span covers both setSuper
             // calls plus whatever overhead Start and Stop themselves add.
             pt.Start();
@@ -1108,9 +1108,9 @@ class TestSetSuperFinal
             NativeStructural.setSuper(c, typeof(PaddedObject), true);
             // Second timed call: passes the same object with the Type it was constructed as, again
             // with true, so each iteration's measurement is the PaddedObject call followed by this
-            // ProbeType call. Timing the two calls separately would need a Stop, a Duration read
+            // C call. Timing the two calls separately would need a Stop, a Duration read
             // and a new Start between them.
-            NativeStructural.setSuper(c, typeof(ProbeType), true);
+            NativeStructural.setSuper(c, typeof(C), true);
             // Stopped right after the second call so nothing else in the loop body, such as the
             // addition below, falls inside the measured span.
             pt.Stop();

@@ -1,13 +1,13 @@
 /// <summary>
-/// A console program times how long it takes to switch the base type of ReparentedType back and
-/// forth between TargetType and IntermediateType, using the setSuper call under
+/// A console program times how long it takes to switch the base type of C back and
+/// forth between TargetType and B, using the setSuper call under
 /// System.Reflection.NativeStructural. TargetType is the wide side of that switch: on top of
-/// RootType it declares 1001 public int fields and one empty method. TestSetSuperFinal.Main calls
+/// E it declares 1001 public int fields and one empty method. TestSetSuperFinal.Main calls
 /// inTChangeTestCM, which runs LOOPS passes. Each pass starts a HiPerfTimer, makes the two setSuper
 /// calls, stops the timer and adds its Duration to a running total, which is printed at the end.
 /// Main returns 0 when the run finishes, or prints any exception and returns -1.
 /// </summary>
-class TargetType : RootType
+class TargetType : E
 {
     /// <summary>
     /// Slot is the one field without a number, placed ahead of the numbered run. With Slot0 to
@@ -2063,7 +2063,7 @@ class TestSetSuperFinal
         // calls seconds. It starts at 0 and grows only by the per-pass durations added at the end
         // of each pass.
         double total = 0D;
-        IntermediateType b = new IntermediateType();
+        B b = new B();
         object o = 0;
         System.Reflection.MethodInfo serializeSingleDataMethodInfo;
         object[] args;
@@ -2079,16 +2079,16 @@ class TestSetSuperFinal
             // The timer starts just before the first setSuper call, so the measured span begins
             // with the switch itself and does not include the loop comparison or increment.
             pt.Start();
-            // The first call passes ReparentedType as the type to change and TargetType as the
+            // The first call passes C as the type to change and TargetType as the
             // base to put under it. The third argument is true. The same true value is passed to
             // the reverse call below, so both directions of the round trip use the same setting.
-            System.Reflection.NativeStructural.setSuper(typeof(ReparentedType), typeof(TargetType), true);
-            // The second call names IntermediateType as the base again. This returns
-            // ReparentedType to the base it is given here at the end of every pass, so each pass
+            System.Reflection.NativeStructural.setSuper(typeof(C), typeof(TargetType), true);
+            // The second call names B as the base again. This returns
+            // C to the base it is given here at the end of every pass, so each pass
             // makes the same pair of requests. Without this call, every later pass would ask for
-            // TargetType while ReparentedType was last set under TargetType, and the timing would
+            // TargetType while C was last set under TargetType, and the timing would
             // measure a different case.
-            System.Reflection.NativeStructural.setSuper(typeof(ReparentedType), typeof(IntermediateType), true);
+            System.Reflection.NativeStructural.setSuper(typeof(C), typeof(B), true);
             // The timer stops right after the reverse call, so each measured span covers a full
             // round trip of two switches, not a single switch.
             pt.Stop();

@@ -1,6 +1,6 @@
 /*
- * Measures the cost of repeatedly changing ReparentedType's parent at run time through
- * SysReflection.NativeStructural.setSuper, switching it between PaddedDerived and AlternateParent.
+ * Measures the cost of repeatedly changing C's parent at run time through
+ * SysReflection.NativeStructural.setSuper, switching it between PaddedDerived and B.
  * Main calls inTChangeTestCM inside a try/catch. That method runs TestSetSuperFinal.LOOPS
  * iterations, and each one starts the timer, makes the two setSuper calls in a fixed order, stops
  * the timer and adds the interval to a running total. The total is printed once at the end. The
@@ -39,9 +39,9 @@ class TestSetSuperFinal
         // about 50 microseconds for each setSuper call.
         double totalTime = 0;
 
-        // The AlternateParent is created before the timer first starts. Whatever it costs to
+        // The B is created before the timer first starts. Whatever it costs to
         // create one, including first loading that type, is therefore never counted in totalTime.
-        AlternateParent b = new AlternateParent();
+        B b = new B();
 
         // This reflection lookup also runs before timing begins. GetMethod with only a name
         // returns the public method mf declared on PaddedDerived below. If mf were renamed or made
@@ -61,17 +61,17 @@ class TestSetSuperFinal
             // each measured interval.
             pt.Start();
 
-            // First half of the pair: ReparentedType is given PaddedDerived, the 1001-field type,
+            // First half of the pair: C is given PaddedDerived, the 1001-field type,
             // as its parent. The third argument is false in both calls. If this call throws, the
             // loop is abandoned before pt.Stop and before the addition. The exception then reaches
             // the catch in Main, and no total is printed.
-            SysReflection.NativeStructural.setSuper(typeof(ReparentedType), typeof(PaddedDerived), false);
-            // Second half of the pair: AlternateParent is set as the parent again. Because every
+            SysReflection.NativeStructural.setSuper(typeof(C), typeof(PaddedDerived), false);
+            // Second half of the pair: B is set as the parent again. Because every
             // iteration ends with this call, every iteration after the first begins right after
-            // AlternateParent was installed, so the measured pairs repeat the same sequence.
+            // B was installed, so the measured pairs repeat the same sequence.
             // Swapping these two lines would leave PaddedDerived as the last parent set when the
             // loop ends.
-            SysReflection.NativeStructural.setSuper(typeof(ReparentedType), typeof(AlternateParent), false);
+            SysReflection.NativeStructural.setSuper(typeof(C), typeof(B), false);
 
             // Stopping immediately after the second call keeps the addition below and the next
             // Start out of this interval.
@@ -119,16 +119,16 @@ class TestSetSuperFinal
 }
 
 /// <summary>
-/// The parent installed in the first half of each swap. It derives from BenchmarkBase and adds 1001
+/// The parent installed in the first half of each swap. It derives from E and adds 1001
 /// public int fields plus one empty public method, mf. Under ordinary inheritance, an instance of
-/// any subclass of PaddedDerived carries all of these fields as well as BenchmarkBase's.
+/// any subclass of PaddedDerived carries all of these fields as well as E's.
 /// </summary>
-class PaddedDerived : BenchmarkBase
+class PaddedDerived : E
 {
     /// <summary>
     /// The unnamed-number Padding plus the numbered fields Padding0 through Padding999 make 1001
     /// ints. At 4 bytes each, that is 4004 bytes of instance data declared in this class alone,
-    /// before anything BenchmarkBase contributes. Adding or removing a field changes that size by 4
+    /// before anything E contributes. Adding or removing a field changes that size by 4
     /// bytes, and it changes the parent that setSuper installs in the same way.
     /// </summary>
     public int Padding;
