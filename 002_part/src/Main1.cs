@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.Reflection;
 
 /* Adds the methods met0 .. met(testLimit - 1) of Holder to an object
@@ -27,11 +28,10 @@ public class Main1
             RuntimeStructuralMethodInfo metH = new RuntimeStructuralMethodInfo(met_info);
            
             // Only the addMethod call is bracketed, so lookup and wrapping cost stay out of the
-            // total. The times are wall-clock offsets into the current day, so a run crossing
-            // midnight gives a negative step.
-            start = DateTime.Now.TimeOfDay.TotalMilliseconds;
+            // total.
+            start = Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency;
             NativeStructural.addMethod(obj, metH);
-            end = DateTime.Now.TimeOfDay.TotalMilliseconds;
+            end = Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency;
             elapsed += end - start;
           
         }

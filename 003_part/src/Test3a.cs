@@ -58,7 +58,7 @@ public class TestMain
 
         // The first reading is taken just before the loop, so only the lookups fall between the
         // two timestamps.
-        t = System.DateTime.Now.TimeOfDay.TotalMilliseconds;
+        t = System.Diagnostics.Stopwatch.GetTimestamp() * 1000.0 / System.Diagnostics.Stopwatch.Frequency;
 
         for(i = 0; i < testLimit; i++)
         {
@@ -67,7 +67,7 @@ public class TestMain
             System.Reflection.NativeStructural.getField(obj, ("att" + i));         
         }
 
-        t2 = System.DateTime.Now.TimeOfDay.TotalMilliseconds;
+        t2 = System.Diagnostics.Stopwatch.GetTimestamp() * 1000.0 / System.Diagnostics.Stopwatch.Frequency;
 
         System.Console.WriteLine("Elapsed time = " + (t2 - t)); ;       
     }

@@ -4,6 +4,7 @@
  * exception, else 0.
  */
 using System;
+using System.Diagnostics;
 using System.Reflection;
 
 public class Main1
@@ -22,9 +23,9 @@ public class Main1
             // If no such method exists, GetMethod returns null and the next line throws, so Main
             // ends the run with -1.
             method = typeof(Holder).GetMethod("met" + i);
-            start = DateTime.Now.TimeOfDay.TotalMilliseconds;
+            start = Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency;
             NativeStructural.invoke(h, method, method.GetParameters(), parameters);
-            stop = DateTime.Now.TimeOfDay.TotalMilliseconds;
+            stop = Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency;
             elapsedTime += (stop - start);
         }
         Console.WriteLine("Elapsed time = " + elapsedTime);

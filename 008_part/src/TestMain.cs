@@ -4,6 +4,7 @@
  * created.
  */
 using System;
+using System.Diagnostics;
 using System.Reflection;
 
 public class TestMain
@@ -30,9 +31,9 @@ public class TestMain
 		double elapsedTime = 0;
 		for (int j = 0; j < testLimit; j++)
 		{
-			start = (double)DateTime.Now.TimeOfDay.TotalMilliseconds;
+			start = (double)Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency;
 			NativeStructural.removeField(tb.GetType(), "att" + j);
-			end = (double)DateTime.Now.TimeOfDay.TotalMilliseconds;
+			end = (double)Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency;
 			// Adding up each call's interval keeps the time spent adding fields out of the total.
 			elapsedTime = elapsedTime + (end - start);
 		}

@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.Reflection;
 
 public class Main1 {
@@ -21,11 +22,10 @@ public class Main1 {
          RuntimeStructuralMethodInfo rsmi = new RuntimeStructuralMethodInfo (mi);
 
          // Only the addMethod call sits between the two clock reads, so lookup and wrapper
-         // construction stay out of the total; TimeOfDay resets at midnight, so a run crossing it
-         // adds a negative interval.
-         time1 = DateTime.Now.TimeOfDay.TotalMilliseconds;
+         // construction stay out of the total.
+         time1 = Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency;
          NativeStructural.addMethod(typeof (TestBed), rsmi);
-         time2 = DateTime.Now.TimeOfDay.TotalMilliseconds;
+         time2 = Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency;
          d += (time2 - time1);
       }
       Console.WriteLine("Elapsed time = " + d);

@@ -1,6 +1,7 @@
 // Testing reflection - part 3: Accesing attributes
 
 using System;
+using System.Diagnostics;
 using System.Reflection;
 
 
@@ -40,12 +41,12 @@ public class TestMain {
         TestBed t = new TestBed();
 
         // begin sampling for time usage
-        double start2 = DateTime.Now.TimeOfDay.TotalMilliseconds;
+        double start2 = Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency;
         // loop a number of times on looking up the fields att0, att1, ...
         for(int i=0; i<testLimit; i++)
           typeof(TestBed).GetField("att"+i);
         // end sampling for time usage
-        double stop2 = DateTime.Now.TimeOfDay.TotalMilliseconds;
+        double stop2 = Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency;
         // complete test - print out run-time and end
         Console.WriteLine("Elapsed time = "+ (stop2-start2));
 

@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.Reflection;
 public class Main1
 {
@@ -38,13 +39,11 @@ public void test3()
 	
 		mi = ((RuntimeStructuralMethodInfo)NativeStructural.getMethod(TestBedInstance, signature)).mInfo;
 
-		// Uses the wall-clock time of day, so a call that crosses midnight gives a large negative
-		// difference.
-		firstTime = DateTime.Now.TimeOfDay.TotalMilliseconds;
+		firstTime = Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency;
 		
 		NativeStructural.invoke(TestBedInstance, mi, mi.GetParameters(), parms);
 		
-		secondTime = DateTime.Now.TimeOfDay.TotalMilliseconds;
+		secondTime = Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency;
 		
 		totalTime = totalTime + secondTime - firstTime;
 	}

@@ -5,6 +5,7 @@
  * into exit code -1.
  */
 using System;
+using System.Diagnostics;
 
     public class TestBed
     {
@@ -52,12 +53,12 @@ using System;
                     fi = new RuntimeStructuralFieldInfo(fName, typeof(Int32), INIT_VAL);
 
                     // start testing
-                    startTime = DateTime.Now.TimeOfDay.TotalMilliseconds;
+                    startTime = Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency;
                     // Only these two calls fall between the clock readings, so building the name
                     // and the field description is left out of the total.
                     NativeStructural.addField(typeof(TestBed), fi);
                     NativeStructural.getField(testBed, fName);
-                    endTime = DateTime.Now.TimeOfDay.TotalMilliseconds;
+                    endTime = Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency;
                     totalTime += endTime - startTime;
                 }
 

@@ -5,6 +5,7 @@
  * either phase is printed and Main returns -1; otherwise it returns 0.
  */
 using System;
+using System.Diagnostics;
 
 
 public class TestBed {
@@ -49,9 +50,9 @@ public class TestMain {
         for (int i = 0; i < testLimit; i++) {
             // Summing per-call spans keeps the add loop and console output out of the total,
             // though building the name on the next line falls inside it.
-            begTime = DateTime.Now.TimeOfDay.TotalMilliseconds;
+            begTime = Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency;
             NativeStructural.removeField(tB, "att" + i);
-            endTime = DateTime.Now.TimeOfDay.TotalMilliseconds;
+            endTime = Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency;
             elapsedTime += endTime - begTime;
         }
         Console.WriteLine("Elapsed time = " + elapsedTime);

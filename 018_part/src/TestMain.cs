@@ -3,6 +3,7 @@
  * prints the summed milliseconds. Main runs the test and turns any exception into exit code -1.
  */
 using System;
+using System.Diagnostics;
 using static System.Reflection.NativeStructural;
 
 public class Point{
@@ -25,11 +26,11 @@ public class TestMain
         double end = 0;
         double elapsed = 0;
         for (int i = 0; i < testLimit; i++){
-            begin = DateTime.Now.TimeOfDay.TotalMilliseconds;
+            begin = Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency;
             // Names run from att0 to att9999; building the name falls between the two clock
             // readings, so it is timed too.
             removeField(t, "att"+i);
-            end = DateTime.Now.TimeOfDay.TotalMilliseconds;
+            end = Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency;
             elapsed += end - begin;
         }
         Console.WriteLine("Elapsed time = " + elapsed);

@@ -1,9 +1,10 @@
 /*
  * Grows the empty TestBed class by testLimit int fields through NativeStructural, then removes
- * them in the order they were added. It sums the wall-clock time of each removal and prints the
+ * them in the order they were added. It sums the time of each removal and prints the
  * total. Main runs the test and turns any exception into exit code -1.
  */
 using System;
+using System.Diagnostics;
 
 /// <summary>
 /// TestBed declares no members, so every field the test touches is one added at run time.
@@ -42,10 +43,10 @@ public class TestBed
             {
                 // Only the removal call sits between the two readings, so the add loop stays out
                 // of the total.
-                startTime = DateTime.Now.TimeOfDay.TotalMilliseconds;     
+                startTime = Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency;     
                 // Names must match those built at the add step, from "att0" up to "att9999".
                 NativeStructural.removeField(typeof(TestBed),"att"+i);
-                endTime = DateTime.Now.TimeOfDay.TotalMilliseconds;
+                endTime = Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency;
                 totalTime = totalTime + (endTime - startTime);
             }
             Console.WriteLine("Elapsed time = " + totalTime);

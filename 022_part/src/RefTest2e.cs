@@ -3,6 +3,7 @@
  * "att9999", and prints the summed time. Main runs the test and returns -1 on any exception.
  */
 using System;
+using System.Diagnostics;
 
 public class Point {
    public int x;
@@ -28,9 +29,9 @@ public class TestMain {
         {
             // The readings surround only building the name (e.g. "att42" when i is 42) and
             // removing that field, so loop overhead is not counted.
-            startTime = DateTime.Now.TimeOfDay.TotalMilliseconds;
+            startTime = Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency;
             NativeStructural.removeField(tb, ("att" + i));
-            endTime = DateTime.Now.TimeOfDay.TotalMilliseconds;
+            endTime = Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency;
             totalElapsedTime += (endTime - startTime);
         }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.Reflection;
 
 public class Main1
@@ -20,9 +21,9 @@ public class Main1
 
 			// The timer variables are named backwards: endTime holds the reading before addMethod
 			// and startTime the reading after, so startTime - endTime is the positive duration.
-			endTime = DateTime.Now.TimeOfDay.TotalMilliseconds; //start timer
+			endTime = Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency; //start timer
 			NativeStructural.addMethod(typeof(TestBed), rsm);
-			startTime = DateTime.Now.TimeOfDay.TotalMilliseconds; //stop timer
+			startTime = Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency; //stop timer
 
 			elapsedTime += (startTime - endTime);
 		}

@@ -1,9 +1,10 @@
 /*
  * Main creates a TestMain and runs test4, which removes fields named "att" plus an index from
- * TestBed ten thousand times. It sums the wall-clock delta taken around each removal. Any
+ * TestBed ten thousand times. It sums the delta taken around each removal. Any
  * exception is printed and turns into exit code -1; otherwise Main returns 0.
  */
 using System;
+using System.Diagnostics;
 using System.Runtime.CompilerServices;
 
 public partial class TestBed {
@@ -34,10 +35,10 @@ public class TestMain {
 		{
 			// Each delta covers building the name and the removeField call, with names running
 			// att0 to att9999.
-			prev = DateTime.Now.TimeOfDay.TotalMilliseconds;
+			prev = Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency;
 			// DELETE ONE ATTRIBUTE FROM CLASS
 			NativeStructural.removeField(typeof(TestBed), "att" + i);
-			curr = DateTime.Now.TimeOfDay.TotalMilliseconds;
+			curr = Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency;
 			total += curr - prev;
 		}
 		Console.WriteLine("Elapsed time = " + total);

@@ -3,6 +3,7 @@
  * Point and sharing one Point instance, and sums the milliseconds spent inside each addField call.
  */
 using System;
+using System.Diagnostics;
 public class TestMain {
     public const int testLimit = 10000;
     public void test2() {
@@ -16,9 +17,9 @@ public class TestMain {
 
             f = new RuntimeStructuralFieldInfo("att" + i, typeof(Point), p);
             // The timer brackets only addField, so building the field info is not counted.
-            start_time = DateTime.Now.TimeOfDay.TotalMilliseconds;
+            start_time = Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency;
             NativeStructural.addField(tb, f);
-            end_time = DateTime.Now.TimeOfDay.TotalMilliseconds;
+            end_time = Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency;
             accumulator += (end_time - start_time);
         }
         System.Console.WriteLine("Elapsed time = " + accumulator);

@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.Reflection;
 
 public class Main1
@@ -31,13 +32,12 @@ public class Main1
             methodSignature = NativeStructural.createSignatureFor(method);
         
             // Only the removal is timed; looking up the method and building its signature stay
-            // outside the window. Time of day resets at midnight, so a run crossing it would add a
-            // large negative span.
-            initialTime = DateTime.Now.TimeOfDay.TotalMilliseconds;
+            // outside the window.
+            initialTime = Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency;
         
             NativeStructural.removeMethod((object)typeof(Holder), methodSignature);
 
-            endTime = DateTime.Now.TimeOfDay.TotalMilliseconds;
+            endTime = Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency;
             totalTime += (endTime - initialTime);
         }
 

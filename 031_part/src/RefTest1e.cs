@@ -1,9 +1,10 @@
 /*
  * Main runs test4, which calls NativeStructural.addField on TestBed ten thousand times with a new
- * field description each pass and sums the wall-clock time spent in those calls alone. Main turns
+ * field description each pass and sums the time spent in those calls alone. Main turns
  * any exception into exit code -1.
  */
 using System;
+using System.Diagnostics;
 
 public class TestBed
 {
@@ -49,9 +50,9 @@ public class TestMain
             addedFieldInfo = new RuntimeStructuralFieldInfo("att" + i, typeof(Point), p);
             // The two timestamps surround only the addField call, so building the field
             // description is not included in the total.
-            startMillisec = DateTime.Now.TimeOfDay.TotalMilliseconds;
+            startMillisec = Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency;
             NativeStructural.addField(typeof(TestBed), addedFieldInfo);
-            endMillisec = DateTime.Now.TimeOfDay.TotalMilliseconds;
+            endMillisec = Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency;
             totalMillisec += endMillisec - startMillisec;
         }
 

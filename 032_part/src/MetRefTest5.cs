@@ -3,6 +3,7 @@
  * and prints the summed milliseconds. Main returns -1 if the test throws and 0 otherwise.
  */
 using System;
+using System.Diagnostics;
 using System.Reflection;
 
 public class TestBed {
@@ -38,12 +39,12 @@ public class Main1 {
 		for (i = 0; i < testLimit; i++) { 
 			// Only the try block is timed, and each iteration's difference is added to
 			// elapsedTime.
-			t1 = DateTime.Now.TimeOfDay.TotalMilliseconds;
+			t1 = Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency;
 			try {
-				NativeStructural.invoke(tb, metodosNoExisten[0], metodosNoExisten[0].GetParameters(), parametros);
+				NativeStructural.invoke(tb, metodosNoExisten[0], metodosNoExisten[0]?.GetParameters(), parametros);
 			} catch (Exception) {
 			}
-			t2 = DateTime.Now.TimeOfDay.TotalMilliseconds;
+			t2 = Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency;
 			elapsedTime += (t2 - t1);
 		}
 		Console.WriteLine("Elapsed time = " + elapsedTime);

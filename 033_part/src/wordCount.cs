@@ -33,12 +33,11 @@ internal class wordCount {
     // Implemented to compute a crude 'time'.
     double ticks1=0, ticks2=0,ticks=0;
     int ind;
-    // TimeOfDay restarts at midnight, so a run that crosses it gives a negative difference.
-    ticks1 = System.DateTime.Now.TimeOfDay.TotalMilliseconds;
+    ticks1 = System.Diagnostics.Stopwatch.GetTimestamp() * 1000.0 / System.Diagnostics.Stopwatch.Frequency;
     for (ind=0; ind<s.Length; ind++) {
       nextChar(s[ind]);
     }
-    ticks2 = System.DateTime.Now.TimeOfDay.TotalMilliseconds;
+    ticks2 = System.Diagnostics.Stopwatch.GetTimestamp() * 1000.0 / System.Diagnostics.Stopwatch.Frequency;
     ticks = ticks + ticks2-ticks1;
     System.Console.WriteLine("Total time: "+ticks);
     System.Console.WriteLine("words: "+words+", lines: "+lines);

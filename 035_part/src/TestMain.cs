@@ -4,6 +4,7 @@
  * finishes and -1 after printing any exception it throws.
  */
 using System;
+using System.Diagnostics;
 
 public class TestMain {
     public const int testLimit = 10000;
@@ -17,13 +18,13 @@ public class TestMain {
 
         double startTime = 0, endTime = 0, elapsedTime = 0;
         for (int i = 0; i < testLimit; i++) {
-            startTime = DateTime.Now.TimeOfDay.TotalMilliseconds;
+            startTime = Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency;
 
             // The field name comes from the loop index: i = 0 removes att0, and the last pass
             // removes att9999.
             System.Reflection.NativeStructural.removeField(typeof(TestBed), "att" + i);
 
-            endTime = DateTime.Now.TimeOfDay.TotalMilliseconds;
+            endTime = Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency;
 
 
             elapsedTime += endTime - startTime;

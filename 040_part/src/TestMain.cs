@@ -3,6 +3,7 @@
  * time of the additions; Main turns any thrown exception into printed text and exit code -1.
  */
 using System;
+using System.Diagnostics;
 
 public class TestMain
 {
@@ -22,9 +23,9 @@ public class TestMain
 
       // Only the addField call sits between the two readings, so building the field descriptor is
       // left out of the total.
-      begin = DateTime.Now.TimeOfDay.TotalMilliseconds;
+      begin = Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency;
       NativeStructural.addField(typeof(TestBed), f);
-      end = DateTime.Now.TimeOfDay.TotalMilliseconds;
+      end = Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency;
       elapsed = elapsed + (end - begin);
     }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.Reflection;
 
 public class Main1
@@ -40,9 +41,9 @@ public class Main1
             met = ((System.Reflection.RuntimeStructuralMethodInfo)NativeStructural.getMethod(typeof(TestBed), sig)).mInfo;
             // Only the removeMethod call is bracketed, so the signature building and lookup stay
             // out of the measured total.
-            startTime = DateTime.Now.TimeOfDay.TotalMilliseconds;
+            startTime = Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency;
             NativeStructural.removeMethod(obj, sig);
-            endTime = DateTime.Now.TimeOfDay.TotalMilliseconds;
+            endTime = Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency;
             totalTime += (endTime - startTime);
         }
         Console.WriteLine("Elapsed time = " + totalTime);

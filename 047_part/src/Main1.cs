@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.Reflection;
 
 public class Main1
@@ -36,11 +37,10 @@ public class Main1
             mi = ((RuntimeStructuralMethodInfo)NativeStructural.getMethod(typeof(TestBed), signature)).mInfo;
 
             // Only the invoke between these two reads is timed; adding, signature building and
-            // lookup stay outside. DateTime.Now has coarse resolution, so a single call often
-            // reads as 0 ms and the total is a sum of clock ticks.
-            start = DateTime.Now.TimeOfDay.TotalMilliseconds;
+            // lookup stay outside.
+            start = Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency;
             NativeStructural.invoke(t1, mi, mi.GetParameters(), args);
-            end = DateTime.Now.TimeOfDay.TotalMilliseconds;
+            end = Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency;
 
             difference = end - start;
 

@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using System.Reflection;
 /// <summary>
@@ -49,9 +50,9 @@ public class Main1
         // Created after all methods are added, and one instance receives every timed call.
         TestBed t = new TestBed();
 
-        // Time of day in milliseconds since local midnight. Everything between this read and the
+        // Performance-counter time in milliseconds. Everything between this read and the
         // read after the last call counts toward the printed total.
-        startTest6b = DateTime.Now.TimeOfDay.TotalMilliseconds;
+        startTest6b = Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency;
         // Each added method is called directly and written out one by one, so the timed span holds
         // only the 2500 calls: no loop and no reflection lookup per call. Every call passes the
         // same argument, 3, and the return values are not used.
@@ -2557,7 +2558,7 @@ public class Main1
         t.met2499(3);
         // Read right after the last call, met2499, so the span covers exactly the 2500 calls
         // above.
-        endTest6b = DateTime.Now.TimeOfDay.TotalMilliseconds;
+        endTest6b = Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency;
         // Difference in milliseconds. For example, a start of 1000.0 and an end of 1042.5 give
         // 42.5.
         totalRuntimeTest6b += (endTest6b - startTest6b);

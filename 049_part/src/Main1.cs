@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.Reflection;
 
 public class Main1
@@ -47,7 +48,7 @@ public class Main1
             TestBed tb = new TestBed();
             
             ////////////////////////// START TEST ///////////////////////////
-            before = System.DateTime.Now.TimeOfDay.TotalMilliseconds;
+            before = Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency;
             // These calls bind at compile time to TestBed members met0 through met2499. The list
             // has to cover exactly 0 to testLimit - 1. With the current 2500 that is met0 to
             // met2499. If testLimit changes and this list is not edited to match, some calls reach
@@ -2554,7 +2555,7 @@ public class Main1
       tb.met2499(o);
             // The stop time is read right after the last call. Nothing else runs between the start
             // and stop readings.
-            after = System.DateTime.Now.TimeOfDay.TotalMilliseconds;
+            after = Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency;
 
             // There is only one measurement, so clockTime ends up equal to after - before. For
             // example, a start of 1000.5 ms and an end of 1012.25 ms print 11.75.

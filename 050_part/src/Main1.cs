@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.Reflection;
 
 public class Main1 {
@@ -29,11 +30,10 @@ public void test8()
    String s1 = System.Reflection.NativeStructural.createSignatureFor(m);
    m = ((RuntimeStructuralMethodInfo)System.Reflection.NativeStructural.getMethod(typeof(TestBed), s1)).mInfo;
    // Only the removeMethod call falls between the two readings, so the signature build and lookup
-   // on the lines above stay out of the total. TimeOfDay restarts at midnight, so a run crossing
-   // it adds a large negative span.
-   s = DateTime.Now.TimeOfDay.TotalMilliseconds;
+   // on the lines above stay out of the total.
+   s = Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency;
    System.Reflection.NativeStructural.removeMethod(typeof(TestBed), s1);
-   e = DateTime.Now.TimeOfDay.TotalMilliseconds;
+   e = Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency;
    elapsed += e - s;
  }
  

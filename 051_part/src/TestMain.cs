@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.Reflection.Emit;
 
 public class TestMain {
@@ -31,10 +32,9 @@ public class TestMain {
     // Only the removeField call is timed. Each gap is summed, so the total leaves out name
     // building and loop overhead.
     for (int i = 0; i < testLimit; ++i) {
-      // Time of day resets at midnight, so a run crossing it yields a negative gap.
-      b = DateTime.Now.TimeOfDay.TotalMilliseconds;
+      b = Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency;
       NativeStructural.removeField(a, "att"+i);
-      c = DateTime.Now.TimeOfDay.TotalMilliseconds;
+      c = Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency;
       d += (c-b);
     }
     Console.WriteLine("Elapsed time = " + d);

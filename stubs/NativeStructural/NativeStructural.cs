@@ -155,6 +155,7 @@ namespace System.Reflection
 
         public static object invoke(object target, MethodInfo method, ParameterInfo[] parameters, object[] args)
         {
+            ArgumentNullException.ThrowIfNull(method);
             string sig = Signature(method.Name, parameters);
             MethodInfo found = FindMethod(target, sig);
             return found.Invoke(Receiver(found, target), BindingFlags.DoNotWrapExceptions, null, args, null);
