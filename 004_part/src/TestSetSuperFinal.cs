@@ -12,20 +12,17 @@ class TestSetSuperFinal {
         Console.WriteLine("Running type change benchmark...");
         C c;
         double dur = 0;
-        Object[] enumValues;
         MethodInfo methodInfo;
         Object[] parameters;
         Win32.HiPerfTimer t;
-        int f;
 
         parameters = new Object[0];
-        enumValues =  parameters;
         methodInfo = typeof(F).GetMethod("mf");
         t = new Win32.HiPerfTimer ();
 
 
 
-        for(f = 0; f < LOOPS; f++)
+        for(int i = 0; i < LOOPS; i++)
         {
             // A new object each pass means every round starts from type C.
             c = new C();
