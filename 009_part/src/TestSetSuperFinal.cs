@@ -16,10 +16,8 @@ class TestSetSuperFinal
         double d = 0;
         Object o = 0;
         MethodInfo m;
-        Object[] emptyParams;
         Win32.HiPerfTimer timer;
         Object[] empty = { };
-        emptyParams = empty;
 
         m = typeof(F).GetMethod("mf");
 
