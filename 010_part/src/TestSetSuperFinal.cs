@@ -18,7 +18,7 @@ class TestSetSuperFinal
         double tot1 = 0;
         
         B b = new B();
-        object r = (System.Object) 0;
+        object r = 0;
         
         Type ct1 = typeof(C);
         Type ct2 = typeof(F);
@@ -27,7 +27,6 @@ class TestSetSuperFinal
         MethodInfo dm = ct2.GetMethod("mf");
         
         object[] args = new object[0];
-        object[] arr = args;
 
         HiPerfTimer pt = new HiPerfTimer();
 
