@@ -9,11 +9,9 @@ internal class TestSetSuperFinal {
         object o = 0;
 
         System.Reflection.MethodInfo mInfo;
-        object[] invParams;
         Win32.HiPerfTimer ht;
 
         object[] lparams = new object[0];
-        invParams = lparams;
         mInfo = typeof(F).GetMethod("mf");
         ht = new Win32.HiPerfTimer();
 
