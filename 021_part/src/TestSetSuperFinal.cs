@@ -14,7 +14,7 @@ class TestSetSuperFinal
     static public int typeChangeTestCM()
     {
         Console.WriteLine("Running type change benchmark...");
-        C arg6;
+        C c;
         double total = 0.0;
         object dummy = 0;
         MethodInfo mi;
@@ -25,10 +25,10 @@ class TestSetSuperFinal
         for (int iters = 0; iters < LOOPS; iters++)
         {
             // A new instance each iteration means every pass starts from C.
-            arg6 = new C();
+            c = new C();
             timer.Start();
-            setSuper(arg6, typeof(F), true);
-            setSuper(arg6, typeof(C), true);
+            setSuper(c, typeof(F), true);
+            setSuper(c, typeof(C), true);
             timer.Stop();
             // With LOOPS at 1000, total sums 1000 timed intervals.
             total += timer.Duration;
