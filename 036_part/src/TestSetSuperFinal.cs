@@ -21,7 +21,7 @@ class TestSetSuperFinal
         object[] methodArgs;
         System.Reflection.MethodInfo m;
 
-        methodArgs = (new object[] { });
+        methodArgs = new object[] { };
         m = typeof(F).GetMethod("mf");
 
         Win32.HiPerfTimer hpt = new Win32.HiPerfTimer();
