@@ -9,8 +9,7 @@ internal class TestSetSuperFinal {
         object obj = new B();
         object dummy = 0;
         System.Reflection.MethodInfo OptMethod;
-        Object[] v = new Object[0];
-        object [] opt_args =v;
+        object [] opt_args = new Object[0];
         OptMethod = typeof(F).GetMethod("mf");
         Win32.HiPerfTimer t = new Win32.HiPerfTimer();
         for (int i = 0; i < LOOPS; i++) {
