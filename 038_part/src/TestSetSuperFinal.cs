@@ -14,16 +14,14 @@ internal class TestSetSuperFinal
 
         B b = new B();
 
-        object D_inst = 0;
+        object dummy = 0;
         System.Reflection.MethodInfo  method;
 
         object[] args;
 
-        object[] methodargs = new object[0];
-
         Win32.HiPerfTimer t;
 
-        args = methodargs;
+        args = new object[0];
 
         method = typeof(F).GetMethod("mf");
 
