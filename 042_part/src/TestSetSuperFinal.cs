@@ -14,15 +14,15 @@ class TestSetSuperFinal
     {
         Console.WriteLine("Running inheritance tree change benchmark...");
 
-        double a = 0;
+        double total = 0;
 
         B b = new B();
 
-        Object resetVal = 0;
+        Object dummy = 0;
 
         Object[] invokeArgs;
         MethodInfo invokeTarget;
-        Object[] empty = new Object[0];  invokeArgs = empty;
+        invokeArgs = new Object[0];
         invokeTarget = typeof(F).GetMethod("mf");
 
         HiPerfTimer timer = new HiPerfTimer();
@@ -39,9 +39,9 @@ class TestSetSuperFinal
             System.Reflection.NativeStructural.setSuper(typeof(C), typeof(B), false);
 
             timer.Stop();
-            a += timer.Duration;
+            total += timer.Duration;
         }
-        Console.WriteLine("Total time: "+a+" seconds");
+        Console.WriteLine("Total time: "+total+" seconds");
         Console.ReadLine();
         return 0;
     }
