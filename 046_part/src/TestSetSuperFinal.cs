@@ -14,15 +14,14 @@ class TestSetSuperFinal
         double total = 0;
         
         B o = new B();
-        Object tmp = (Object)0;
+        Object tmp = 0;
 
         MethodInfo mi;
         Object[] args;
         HiPerfTimer pt;
         int i;
 
-        Object[] noArgs = new Object[]{};
-        args = noArgs;
+        args = new Object[]{};
         
         mi = typeof(F).GetMethod("mf");
 
