@@ -6,5 +6,5 @@ class BaseReporter
     /// <summary>
     /// Not virtual, so DerivedReporter cannot override it and inherits this output unchanged.
     /// </summary>
-    public void WriteMessage() => Console.WriteLine($"md method");
+    public void WriteMessage() => Console.WriteLine("md method");
 }

@@ -6,5 +6,5 @@ class DerivedFromA: LegacyBase
     /// <summary>
     /// Not virtual or override, so the static type of the reference picks the method.
     /// </summary>
-    public void WriteMessage() => Console.WriteLine($"mg method");
+    public void WriteMessage() => Console.WriteLine("mg method");
 }

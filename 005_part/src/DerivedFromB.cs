@@ -6,5 +6,5 @@ class DerivedFromB: ValueSetter
     /// <summary>
     /// Not virtual or override, so which WriteMessage runs depends on the reference's static type.
     /// </summary>
-    public void WriteMessage() => Console.WriteLine($"mc method");
+    public void WriteMessage() => Console.WriteLine("mc method");
 }

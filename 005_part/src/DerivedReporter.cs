@@ -6,5 +6,5 @@ class DerivedReporter: BaseReporter
     /// <summary>
     /// Adds a second method; the inherited WriteMessage still prints "md method" for this type.
     /// </summary>
-    public void WriteMessage2() => Console.WriteLine($"me method");
+    public void WriteMessage2() => Console.WriteLine("me method");
 }

@@ -13,8 +13,7 @@ class TestSetSuperFinal {
         Object foo = 0;
         MethodInfo m = typeof(ValueHolder).GetMethod("DoNothing");
         Object[] o;
-        Object[]NoParams = new Object[0];
-        o = NoParams;
+        o = new Object[0];
         Win32.HiPerfTimer h = new Win32.HiPerfTimer();
         for (int i = 0; i < LOOPS; i++)
         {
