@@ -1070,8 +1070,7 @@ class TestSetSuperFinal
         object result = 0;
         System.Reflection.MethodInfo methodInfo;
         object[] parameters;
-        object[] parameterList = new object[0];
-        parameters = parameterList;
+        parameters = new object[0];
         // GetMethod with only a name searches public instance and static members, including
         // inherited ones. It finds the parameterless mf that FieldHeavyType declares, because that
         // class declares no other member named mf.
