@@ -2065,13 +2065,13 @@ class TestSetSuperFinal
         double total = 0D;
         B b = new B();
         object o = 0;
-        System.Reflection.MethodInfo serializeSingleDataMethodInfo;
+        System.Reflection.MethodInfo methodInfo;
         object[] args;
         // One timer object is created before the loop and reused for every pass. Start is called
         // again at the top of each pass, and Duration is read after that pass's Stop.
         Win32.HiPerfTimer pt = new Win32.HiPerfTimer();
         args = new object[]{};
-        serializeSingleDataMethodInfo = typeof(TargetType).GetMethod("mf");
+        methodInfo = typeof(TargetType).GetMethod("mf");
         // The loop bound is read from LOOPS on each test, so it uses whatever value the field
         // holds when each comparison runs. For example, with LOOPS at 5000, i runs from 0 to 4999.
         for (int i = 0; i < LOOPS; i++)
