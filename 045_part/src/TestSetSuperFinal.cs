@@ -1,6 +1,6 @@
 /*
  * Measures the cost of repeatedly changing C's parent at run time through
- * SysReflection.NativeStructural.setSuper, switching it between PaddedDerived and B.
+ * System.Reflection.NativeStructural.setSuper, switching it between PaddedDerived and B.
  * Main calls inTChangeTestCM inside a try/catch. That method runs TestSetSuperFinal.LOOPS
  * iterations, and each one starts the timer, makes the two setSuper calls in a fixed order, stops
  * the timer and adds the interval to a running total. The total is printed once at the end. The
@@ -8,7 +8,7 @@
  * PaddedDerived serves as a deliberately large parent, with 1001 int fields and one public method.
  */
 using System;
-using SysReflection = System.Reflection;
+using System.Reflection;
 
 /// <summary>
 /// Holds the benchmark driver and the process entry point. Every member is static, so the class
@@ -47,7 +47,7 @@ class TestSetSuperFinal
         // returns the public method mf declared on PaddedDerived below. If mf were renamed or made
         // non-public, the call would return null. Adding a second public overload of mf would make
         // it throw AmbiguousMatchException instead.
-        SysReflection.MethodInfo mi = typeof(PaddedDerived).GetMethod("mf");
+        MethodInfo mi = typeof(PaddedDerived).GetMethod("mf");
 
         // One timer instance is reused for every iteration. totalTime is built by reading its
         // Duration after each Stop, rather than by timing the whole loop as a single interval.
@@ -65,13 +65,13 @@ class TestSetSuperFinal
             // as its parent. The third argument is false in both calls. If this call throws, the
             // loop is abandoned before pt.Stop and before the addition. The exception then reaches
             // the catch in Main, and no total is printed.
-            SysReflection.NativeStructural.setSuper(typeof(C), typeof(PaddedDerived), false);
+            NativeStructural.setSuper(typeof(C), typeof(PaddedDerived), false);
             // Second half of the pair: B is set as the parent again. Because every
             // iteration ends with this call, every iteration after the first begins right after
             // B was installed, so the measured pairs repeat the same sequence.
             // Swapping these two lines would leave PaddedDerived as the last parent set when the
             // loop ends.
-            SysReflection.NativeStructural.setSuper(typeof(C), typeof(B), false);
+            NativeStructural.setSuper(typeof(C), typeof(B), false);
 
             // Stopping immediately after the second call keeps the addition below and the next
             // Start out of this interval.
