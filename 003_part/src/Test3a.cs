@@ -64,12 +64,12 @@ public class TestMain
         {
             // The names run from att0 through att9999. The result is discarded, so only the lookup
             // cost is measured.
-            System.Reflection.NativeStructural.getField(obj, ("att" + i));         
+            System.Reflection.NativeStructural.getField(obj, "att" + i);         
         }
 
         t2 = System.Diagnostics.Stopwatch.GetTimestamp() * 1000.0 / System.Diagnostics.Stopwatch.Frequency;
 
-        System.Console.WriteLine("Elapsed time = " + (t2 - t)); ;       
+        System.Console.WriteLine("Elapsed time = " + (t2 - t));       
     }
     
 	
