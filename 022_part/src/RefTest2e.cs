@@ -30,7 +30,7 @@ public class TestMain {
             // The readings surround only building the name (e.g. "att42" when i is 42) and
             // removing that field, so loop overhead is not counted.
             startTime = Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency;
-            NativeStructural.removeField(tb, ("att" + i));
+            NativeStructural.removeField(tb, "att" + i);
             endTime = Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency;
             totalElapsedTime += (endTime - startTime);
         }
@@ -40,7 +40,6 @@ public class TestMain {
 
     public static int Main(string[] args)
     {
-        int retval = 0;
         TestMain t = new TestMain();
         try
         {
@@ -49,9 +48,9 @@ public class TestMain {
         catch (Exception ex)
         {
            Console.WriteLine(ex);
-           // The exception is printed first. Without an exception, retval (0) is returned.
+           // The exception is printed first. Without an exception, 0 is returned.
            return -1;
         }
-        return retval;
+        return 0;
     }
 }
