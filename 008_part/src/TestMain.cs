@@ -31,9 +31,9 @@ public class TestMain
 		double elapsedTime = 0;
 		for (int j = 0; j < testLimit; j++)
 		{
-			start = (double)Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency;
+			start = Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency;
 			NativeStructural.removeField(tb.GetType(), "att" + j);
-			end = (double)Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency;
+			end = Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency;
 			// Adding up each call's interval keeps the time spent adding fields out of the total.
 			elapsedTime = elapsedTime + (end - start);
 		}
