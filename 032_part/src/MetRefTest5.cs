@@ -28,9 +28,7 @@ public class Main1 {
 		object[] parametros;
 		MethodInfo[] metodosNoExisten;
 		{
-			object[] temp335 = new object[1];
-			temp335[0] = 3;
-			parametros = temp335;
+			parametros = new object[] { 3 };
 			metodosNoExisten = new MethodInfo[1];
 			// Holder declares no method by this name, so GetMethod returns null here.
 			metodosNoExisten[0] = typeof(Holder).GetMethod("noExiste");
