@@ -15,10 +15,10 @@ public class Main1
     {
         Console.WriteLine("Begin method test 7: Deleting methods that were added to an object");
         TestBed obj = new TestBed();
-        Double totalTime = (Double)0, startTime = (Double)0, endTime = (Double)0;
+        Double totalTime = 0, startTime = 0, endTime = 0;
         Object[] args = new Object[]
         {
-                (int)3
+                3
         };
         MethodInfo met = null;
         for (int x = 0; x < testLimit; x++)
