@@ -18,7 +18,6 @@ public class Main1
         double totalTime = 0.0;
         double start;
         double end;
-        double difference;
 
         MethodInfo mi;
         // Reused for every call, so each metN takes one int argument.
@@ -42,9 +41,7 @@ public class Main1
             NativeStructural.invoke(t1, mi, mi.GetParameters(), args);
             end = Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency;
 
-            difference = end - start;
-
-            totalTime += difference;
+            totalTime += end - start;
 
         }
         Console.WriteLine("Elapsed time = " + totalTime);
