@@ -17,8 +17,8 @@ public void test8()
  for (int i=0;i<testLimit;i++)
  {
    m = typeof(Holder).GetMethod("met" + i);
-   RuntimeStructuralMethodInfo temp = new RuntimeStructuralMethodInfo(m);
-   System.Reflection.NativeStructural.addMethod(typeof(TestBed), temp);
+   RuntimeStructuralMethodInfo rsmi = new RuntimeStructuralMethodInfo(m);
+   System.Reflection.NativeStructural.addMethod(typeof(TestBed), rsmi);
  }
  
 
