@@ -17,27 +17,27 @@ public class TestMain {
     Console.WriteLine(NativeStructural.metRefSwitch);
     Console.WriteLine(NativeStructural.dhSwitch);
 
-    TestBed a = new TestBed();
+    TestBed tb = new TestBed();
     RuntimeStructuralFieldInfo sfi;
     // Every field is added before any removal, so removal starts from ten thousand fields.
     for (int i = 0; i < testLimit; ++i) {
       sfi = new RuntimeStructuralFieldInfo("att"+i, typeof(int), 0);
-      NativeStructural.addField(a, sfi);
+      NativeStructural.addField(tb, sfi);
     }
 
     Console.WriteLine("Begin delete test now");
-    double b = 0.0;
-    double c = 0.0;
-    double d = 0.0;
+    double startTime = 0.0;
+    double endTime = 0.0;
+    double elapsedTime = 0.0;
     // Only the removeField call is timed. Each gap is summed, so the total leaves out name
     // building and loop overhead.
     for (int i = 0; i < testLimit; ++i) {
-      b = Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency;
-      NativeStructural.removeField(a, "att"+i);
-      c = Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency;
-      d += (c-b);
+      startTime = Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency;
+      NativeStructural.removeField(tb, "att"+i);
+      endTime = Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency;
+      elapsedTime += (endTime-startTime);
     }
-    Console.WriteLine("Elapsed time = " + d);
+    Console.WriteLine("Elapsed time = " + elapsedTime);
   }
 
 
