@@ -11,7 +11,7 @@ public class TestMain {
     public void test3() {
         Console.WriteLine("Begin test 2g: Deleting int attributes (present at compile time) from a class");
 
-        TestBed a = new TestBed();
+        TestBed tb = new TestBed();
 
         Console.WriteLine("Begin delete test now");
 
