@@ -12,9 +12,9 @@ public class Main1
 
         TestBed testBed = new TestBed();
 
-        double initialTime = 0.0f;
-        double endTime = 0.0f;
-        double totalTime = 0.0f;
+        double initialTime = 0.0;
+        double endTime = 0.0;
+        double totalTime = 0.0;
 
         MethodInfo method = null;
         object[] param;
@@ -35,7 +35,7 @@ public class Main1
             // outside the window.
             initialTime = Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency;
         
-            NativeStructural.removeMethod((object)typeof(Holder), methodSignature);
+            NativeStructural.removeMethod(typeof(Holder), methodSignature);
 
             endTime = Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency;
             totalTime += (endTime - initialTime);
@@ -49,7 +49,7 @@ public class Main1
         Main1 test = new Main1();
 
         try { test.test11(); }
-        catch (Exception e) { Console.WriteLine((Object)e); return -1; }
+        catch (Exception e) { Console.WriteLine(e); return -1; }
 
         return 0;
     }
