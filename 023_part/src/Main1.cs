@@ -15,17 +15,14 @@ public class Main1
 		// Holder must declare met0 through met(testLimit-1); a missing one makes GetMethod return
 		// null.
 		for (int i = 0; i < testLimit; i++) {
-			Type t2 = typeof(Holder);
-			System.Reflection.MethodInfo m = t2.GetMethod("met"+i);
+			System.Reflection.MethodInfo m = typeof(Holder).GetMethod("met"+i);
 			RuntimeStructuralMethodInfo rsm = new RuntimeStructuralMethodInfo(m);
 
-			// The timer variables are named backwards: endTime holds the reading before addMethod
-			// and startTime the reading after, so startTime - endTime is the positive duration.
-			endTime = Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency; //start timer
+			startTime = Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency; //start timer
 			NativeStructural.addMethod(typeof(TestBed), rsm);
-			startTime = Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency; //stop timer
+			endTime = Stopwatch.GetTimestamp() * 1000.0 / Stopwatch.Frequency; //stop timer
 
-			elapsedTime += (startTime - endTime);
+			elapsedTime += (endTime - startTime);
 		}
 		Console.WriteLine("Elapsed time = " + elapsedTime);
 	}
