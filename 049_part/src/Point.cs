@@ -5,15 +5,13 @@ public class Point {
     public object x;
     public object y;
     public object getX() {
-        object value = x;
-        return value;
+        return x;
     }
     public void setX(object nX) {
         x = nX;
     }
     public object getY() {
-        object value = y;
-        return value;
+        return y;
     }
     public void setY(object nY) {
         y = nY;
